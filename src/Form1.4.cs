@@ -1,0 +1,874 @@
+namespace DalviNia
+{
+    partial class Form1
+    {
+        /// <summary>
+        /// Rebuilds customNPCs.c, customEntities.c and customTouchEvent.c from npcList. Everything
+        /// below only appends, so the three files are deleted first; otherwise each run would add
+        /// its output after the previous run's output.
+        /// </summary>
+        private void WriteNPC_Click(object sender, System.EventArgs e)
+        {
+            System.IO.FileInfo file = new System.IO.FileInfo("customNPCs.c");
+            try
+            {
+
+                // FileInfo.Delete does not throw when the file is missing, so a first run passes
+                // through quietly. An IOException, such as a file held open elsewhere, is only
+                // logged, and the new output is then appended to the old content. Other
+                // exceptions, such as a denied access, are not caught and end the handler.
+                file.Delete();
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Console.WriteLine(ex.Message);
+            }
+
+            System.IO.FileInfo FileEnt = new System.IO.FileInfo("customEntities.c");
+            try
+            {
+                FileEnt.Delete();
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Console.WriteLine(ex.Message);
+            }
+
+            System.IO.FileInfo FileTouch = new System.IO.FileInfo("customTouchEvent.c");
+            try
+            {
+                FileTouch.Delete();
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Console.WriteLine(ex.Message);
+            }
+
+            // @if holds the generated removal line for the current NPC. helpstring is declared
+            // outside the loop, so if varOperator matches none of the tested words, the operator
+            // from the previous NPC is used again.
+            string @if = "";
+            string helpstring = "";
+            int testint;
+            string npcs = "";
+
+
+            for (int i = 0; i < npcList.Count; i++)
+            {
+
+                // A removal line is built only when neverDisappear is false. The generated action
+                // tests it every frame and removes the entity once the condition holds.
+                if (npcList[i].neverDisappear == false)
+                {
+                    // whichVariable true means a boolean is compared against TRUE or FALSE.
+                    // Otherwise a numeric variable is compared with variableValue.
+                    if (npcList[i].whichVariable == true)
+                    {
+                        if (npcList[i].varOperator.Contains("True"))
+                            helpstring = "TRUE";
+                        if (npcList[i].varOperator.Contains("False"))
+                            helpstring = "FALSE";
+
+                        // With variableName "door" and a "True" operator, this gives "if(door ==
+                        // TRUE) ent_remove(me);".
+                        @if = "if(" + npcList[i].variableName + " == " + helpstring + ") ent_remove(me);";
+                    }
+                    else
+                    {
+                        if (npcList[i].varOperator.Contains("equal to"))
+                            helpstring = " == ";
+                        if (npcList[i].varOperator.Contains("smaller"))
+                            helpstring = " < ";
+                        if (npcList[i].varOperator.Contains("bigger"))
+                            helpstring = " > ";
+                        // With variableName "gold", a "bigger" operator and variableValue 100,
+                        // this gives "if(gold > 100) ent_remove(me);".
+                        @if = "if(" + npcList[i].variableName + helpstring + npcList[i].variableValue + ") ent_remove(me);";
+                    }
+                }
+                else
+                    @if = "";
+
+                // There are two shapes of output. NPCs that are talked to become an action in
+                // customNPCs.c, with a global ENTITY pointer declared in customEntities.c. NPCs
+                // that react to touch become a function plus an action in customTouchEvent.c.
+                if (npcList[i].activateOnTouch == false)
+                {
+                    itemFile.Append("customEntities.c", "ENTITY* ent_" + npcList[i].name + ";\r\n");
+                    // The generated action loops once per frame. It advances the animation by
+                    // npcAnimationSpeed*time_step, runs the removal line, and then opens an if
+                    // block. That block is entered only on the enter key, while no shop, menu or
+                    // cutscene is active, and within 140 units of the player. The block is left
+                    // open here and closed at the final append.
+                    npcs = "\r\n ENTITY* ent_" + npcList[i].name + ";\r\naction " + npcList[i].name + "() { \r\nvar anim_percent = 0; \tent_" + npcList[i].name + "= me;\r\n\twhile(1){\r\n            wait(1);\t\t\r\n\t        anim_percent += " + npcList[i].npcAnimationSpeed + "*time_step; \r\n\t        ent_animate(me,\"" + npcList[i].npcAnimation + "\",anim_percent,ANM_CYCLE); \r\n\t\t \t" + @if + "" + "\r\n\t\t        if(key_enter && shop == FALSE && menu_on == FALSE && cutscene == FALSE && vec_dist(player.x, my.x)<140){\r\n\t\t\t       "; itemFile.Append("customNPCs.c", npcs);
+                    itemFile.Append("customNPCs.c", "\n");
+                    // Contains is used here, while the touch branch compares with != "No Binding
+                    // Event", so both treat the same text differently.
+                    if (!npcList[i].npcsBindingEvent.Contains("No Binding Event"))
+                    {
+                        // This is a linear search by name. If no event matches, testint ends equal
+                        // to eventList.Count, so the call made below names a number one past the
+                        // last event.
+                        for (testint = 0; testint < eventList.Count; testint++)
+                            if (eventList[testint].name == npcList[i].npcsBindingEvent)
+                                break;
+
+                        // Generated event names are 1-based and zero-padded: list index 0 becomes
+                        // event_001, and index 4 becomes event_005.
+                        int testint2 = testint + 1;
+                        // The padding width depends on the index. Index 10 gives event_0011
+                        // through the first branch, and index 11 gives event_012 through the
+                        // second.
+                        if (testint < 11)
+                            itemFile.Append("customNPCs.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n");
+                        else
+                            itemFile.Append("customNPCs.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n");
+                    }
+                    // Closes, in order, the key-and-distance if, the while loop and the action.
+                    itemFile.Append("customNPCs.c", "}\r\n           }\r\n}");
+
+
+                }
+                else
+                {
+                    // funcBool<name> is reset at the top of every pass and set on the first
+                    // EVENT_PUSH. This keeps the bound event from being started twice within one
+                    // pass.
+                    npcs = "bool funcBool" + npcList[i].name + " = FALSE;\r\nfunction func_" + npcList[i].name + "() { \r\nwhile(1){ \r\nfuncBool" + npcList[i].name + " = FALSE;\r\n   if(event_type == EVENT_PUSH){\r\n\t if(funcBool" + npcList[i].name + " == FALSE){ \r\n        funcBool" + npcList[i].name + " = TRUE;\r\n\t\t\t       ";
+                    itemFile.Append("customTouchEvent.c", npcs);
+                    itemFile.Append("customTouchEvent.c", "\n");
+                    if (npcList[i].npcsBindingEvent != "No Binding Event")
+                    {
+                        for (testint = 0; testint < eventList.Count; testint++)
+                            if (eventList[testint].name == npcList[i].npcsBindingEvent)
+                                break;
+
+                        int testint2 = testint + 1;
+                        // The closing braces of func_<name> are appended only together with the
+                        // event call. After the event finishes, the generated function waits and
+                        // then returns.
+                        if (testint < 11)
+                            itemFile.Append("customTouchEvent.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
+                        else
+                            itemFile.Append("customTouchEvent.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
+                    }
+
+                    // onTouch_<name> enables push events, puts the entity in group 2, and assigns
+                    // func_<name> as its event handler again on every frame.
+                    npcs = "\r\n action onTouch_" + npcList[i].name + "() { \r\n\tmy.emask = ENABLE_PUSH;\r\n\t\tmy.push = 1;\r\n\t\tmy.group = 2;\r\n\t\t\r\n\t\twhile(1){\r\n\t\t\twait(1);\r\n\t my.event = func_" + npcList[i].name + "; \r\n\t        }}\r\n\t\t\t       "; itemFile.Append("customTouchEvent.c", npcs);
+                    itemFile.Append("customTouchEvent.c", "\n");
+
+
+
+                }
+            }
+
+
+
+        }
+
+
+
+        /// <summary>
+        /// Writes the command list of eventList[checkCounter] into customNPCs.c as engine script.
+        /// Each command is recognised by its leading text. The tests are independent ifs, so one
+        /// string can produce output from every prefix it matches. The index and help variables are
+        /// shared between commands, and each branch must set what it uses. When IndexOf finds
+        /// nothing it returns -1, so "+ 1" becomes 0.
+        /// </summary>
+        private void writeEventNPCScriptToFile(int checkCounter)
+        {
+            int findTextEndM = 0;
+            int findTextEnd = 0;
+            int findTextEnd2 = 0;
+            int findTextEnd3 = 0;
+            int findTextEnd4 = 0;
+            int findTextEnd5 = 0;
+            int findTextEnd6 = 0;
+            int findTextEnd7 = 0;
+            int findTextEnd8 = 0;
+            int findTextEnd9 = 0;
+            int findTextEnd10 = 0;
+            int findTextEnd11 = 0;
+            string helpString = "";
+            string helpString2 = "";
+            string helpString3 = "";
+            string helpString4 = "";
+            string helpString5 = "";
+            string helpString6 = "";
+
+            foreach (string eventCommands in eventList[checkCounter].eventCommands)
+            {
+
+
+
+                if (eventCommands.StartsWith("--Dialog--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "dialog_On(\"");
+
+
+
+                    // The dialog text runs from just after the first quote up to, but not
+                    // including, the last character. This expects the command to end with the
+                    // closing quote, so --Dialog-- "Hello" gives Hello.
+                    findTextEnd = eventCommands.IndexOf("\"") + 1;
+                    helpString = eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd - 1);
+                    itemFile.Append("customNPCs.c", helpString + "\");");
+                    itemFile.Append("customNPCs.c", "wait_for(dialog_On);");
+                    itemFile.Append("customNPCs.c", "\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Show Name") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "get_Name(\"");
+
+
+
+                    findTextEnd = eventCommands.IndexOf("\"") + 1;
+                    helpString = eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd - 1);
+                    itemFile.Append("customNPCs.c", helpString + "\");");
+                    itemFile.Append("customNPCs.c", "wait_for(get_Name);");
+                    itemFile.Append("customNPCs.c", "\r\n");
+
+
+                }
+
+                // Choice_On commands are written out verbatim as the call itself.
+                if (eventCommands.StartsWith("Choice_On") == true)
+                {
+                    itemFile.Append("customNPCs.c", eventCommands + ";");
+                    itemFile.Append("customNPCs.c", "wait_for(Choice_On);");
+
+                }
+                // A choice opens a block on choosenB == 0 and marks switches[0]. "Choice 02"
+                // closes that block and opens one for choosenB == 1. "End of Choice" closes the
+                // last block, so the three must come in this order.
+                if (eventCommands.StartsWith("--Choice 01--") == true)
+                {
+                    itemFile.Append("customNPCs.c", "\r\nif (choosenB == 0){\r\n switches[0]= 1;\r\n");
+
+
+                }
+                if (eventCommands.StartsWith("--Choice 02--") == true)
+                {
+                    itemFile.Append("customNPCs.c", "}\r\n if (choosenB == 1){\r\n switches[1]= 1;\r\n");
+
+
+                }
+                if (eventCommands.StartsWith("--End of Choice--") == true)
+                {
+                    itemFile.Append("customNPCs.c", "}\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Play Music--") == true)
+                {
+
+
+                    // The first <...> is the file name and is quoted in the output. The last <...>
+                    // is taken up to the final character, which is dropped, so the command must
+                    // end with '>'.
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.Length;
+                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = eventCommands.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
+                    itemFile.Append("customNPCs.c", "play_Music(\"" + helpString + "\"," + helpString2 + ");\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Wait for X Seconds") == true)
+                {
+
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    // The amount is written as wait(-n).
+                    helpString = eventCommands.Substring(findTextEnd, (findTextEnd2) - findTextEnd - 1);
+                    itemFile.Append("customNPCs.c", "wait(-" + helpString + ");\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Freeze World") == true)
+                {
+
+                    if (eventCommands.Contains("True") == true)
+                        itemFile.Append("customNPCs.c", "freeze_movement = TRUE;\r\n");
+                    else
+                        itemFile.Append("customNPCs.c", "freeze_movement = FALSE;\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Allow Menu") == true)
+                {
+
+                    if (eventCommands.Contains("True") == true)
+                        itemFile.Append("customNPCs.c", "menu_activated = TRUE;\r\n");
+                    else
+                        itemFile.Append("customNPCs.c", "menu_activated = FALSE;\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Detint") == true)
+                {
+
+                    // Detint passes the last bracketed value first and the first bracketed value
+                    // second.
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.LastIndexOf(">");
+
+                    itemFile.Append("customNPCs.c", "detint_Screen(" + eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
+                    eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(detint_Screen);\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Tint") == true)
+                {
+
+                    // The text between the first and last '|' becomes a quoted string argument
+                    // ahead of the two bracketed values.
+                    findTextEndM = eventCommands.IndexOf("|") + 1;
+                    findTextEnd5 = eventCommands.LastIndexOf("|");
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.LastIndexOf(">");
+
+                    itemFile.Append("customNPCs.c", "tint_Screen(\"" + eventCommands.Substring(findTextEndM, findTextEnd5 - findTextEndM)
+                    + "\"," + eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
+                    eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(tint_Screen);\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Game Over") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "game_is_Over(); wait_for(game_is_Over);\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Add Exp") == true)
+                {
+
+
+                    // "+ 2" skips the last colon and the space after it. The remainder of the line
+                    // is the amount, for example "...: 50" gives "p1.cur_EXP +=50;".
+                    findTextEnd = eventCommands.LastIndexOf(":") + 2;
+
+                    if (eventCommands.Contains("Player 1") == true)
+                        itemFile.Append("customNPCs.c", "p1.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
+                    if (eventCommands.Contains("Player 2") == true)
+                        itemFile.Append("customNPCs.c", "p2.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
+                    if (eventCommands.Contains("Player 3") == true)
+                        itemFile.Append("customNPCs.c", "p3.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
+
+                }
+
+                // Looks the item up by the name in the first <...>. The count after the last colon
+                // is used as written.
+                if (eventCommands.StartsWith("--Add Item") == true)
+                {
+                    helpString = "";
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    findTextEnd3 = eventCommands.LastIndexOf(":") + 1;
+
+
+                    foreach (Item it in itemList)
+                    {
+                        if (it.name == eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd))
+                        {
+                            // Item ids are padded to three digits: 7 gives item_007 and 12 gives
+                            // item_012. If no item matches, helpString stays empty and the
+                            // generated call has an empty first argument.
+                            if (it.id < 10)
+                                helpString = "item_00" + it.id;
+                            if (it.id > 9)
+                                helpString = "item_0" + it.id;
+                            break;
+                        }
+
+                    }
+
+                    itemFile.Append("customNPCs.c", "add_Item(" + helpString + "," +
+                    eventCommands.Substring(findTextEnd3, eventCommands.Length - findTextEnd3) + "); wait_for(add_Item);\r\n");
+                }
+
+                if (eventCommands.StartsWith("--Add Equip") == true)
+                {
+                    helpString = "";
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    findTextEnd3 = eventCommands.LastIndexOf(":") + 1;
+
+
+                    foreach (Equip eq in equipList)
+                    {
+                        if (eq.name == eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd))
+                        {
+                            // Equip ids are padded the same way: 3 gives equip_003.
+                            if (eq.id < 10)
+                                helpString = "equip_00" + eq.id;
+                            if (eq.id > 9)
+                                helpString = "equip_0" + eq.id;
+                            break;
+                        }
+
+                    }
+
+                    itemFile.Append("customNPCs.c", "add_Equip(" + helpString + "," +
+                    eventCommands.Substring(findTextEnd3, eventCommands.Length - findTextEnd3) + "); wait_for(add_Equip);\r\n");
+                }
+
+                if (eventCommands.StartsWith("--Change Gold") == true)
+                {
+
+
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    // The bracketed value is added to gold, so a negative value lowers it.
+                    itemFile.Append("customNPCs.c", "gold +=" + eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "; \r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Change Party") == true)
+                {
+                    if (eventCommands.Contains("Player 2") == true)
+                        helpString = "p2";
+                    if (eventCommands.Contains("Player 3") == true)
+                        helpString = "p3";
+
+                    if (eventCommands.Contains("True") == true)
+                        helpString2 = "TRUE";
+                    else
+                        helpString2 = "FALSE";
+
+                    itemFile.Append("customNPCs.c", helpString + ".active =" + helpString2 + "; \r\n");
+                }
+
+                // Later matches overwrite earlier ones, so the order of these tests decides which
+                // player and which effect win when several words appear.
+                if (eventCommands.StartsWith("--Change Effect") == true)
+                {
+                    if (eventCommands.Contains("Player 1") == true)
+                        helpString = "p1";
+                    if (eventCommands.Contains("Player 2") == true)
+                        helpString = "p2";
+                    if (eventCommands.Contains("Player 3") == true)
+                        helpString = "p3";
+
+                    if (eventCommands.Contains("True") == true)
+                        helpString2 = "TRUE";
+                    else
+                        helpString2 = "FALSE";
+
+
+                    if (eventCommands.Contains("Poison") == true)
+                        helpString3 = "poison";
+                    // Sleep maps to the field name snorch, as written.
+                    if (eventCommands.Contains("Sleep") == true)
+                        helpString3 = "snorch";
+                    if (eventCommands.Contains("Silence") == true)
+                        helpString3 = "silent";
+                    if (eventCommands.Contains("Blind") == true)
+                        helpString3 = "blind";
+                    if (eventCommands.Contains("Weak") == true)
+                        helpString3 = "weak";
+                    // "No Change" skips the whole command through continue, so nothing is written
+                    // for it even after the other fields were parsed.
+                    if (eventCommands.Contains("No Change") == true)
+                        continue;
+
+                    itemFile.Append("customNPCs.c", helpString + "." + helpString3 + " = " + helpString2 + "; \r\n");
+                }
+
+                if (eventCommands.StartsWith("--Stop Music--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "stop_Music(); \r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Stop Sound--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "snd_stop(status_Sound); \r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Play Sound--") == true)
+                {
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.Length;
+                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = eventCommands.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
+                    itemFile.Append("customNPCs.c", "play_Sound(\"" + helpString + "\"," + helpString2 + ");\r\n");
+
+
+                }
+
+                if (eventCommands.StartsWith("--Bool Management--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "stop_Music(); \r\n");
+
+                }
+
+                //If-Statement
+                if (eventCommands.StartsWith("If") == true)
+                {
+                    // The first <...> is the variable name.
+                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+
+                    // Because of operator precedence this reads Contains("True") ||
+                    // (Contains("False") == true). The comparison value extracted next is then
+                    // replaced by TRUE or FALSE.
+                    if (eventCommands.Contains("True") || eventCommands.Contains("False") == true)
+                    {
+                        helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.Length - eventCommands.LastIndexOf(">"));
+
+                        if (eventCommands.Contains("True") == true)
+                            helpString2 = "TRUE";
+
+                        if (eventCommands.Contains("False") == true)
+                            helpString2 = "FALSE";
+
+                        itemFile.Append("customNPCs.c", "if(" + helpString + " == " + helpString2 + "){\r\n");
+
+                    }
+                    else
+                    {
+
+
+
+                        // Numeric form: the last <...> is the value on the right, and the operator
+                        // word chooses ==, < or >.
+                        helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+
+
+                        if (eventCommands.Contains("equal") == true)
+                            helpString3 = " == ";
+                        if (eventCommands.Contains("smaller") == true)
+                            helpString3 = " < ";
+                        if (eventCommands.Contains("bigger") == true)
+                            helpString3 = " > ";
+
+                        itemFile.Append("customNPCs.c", "if(" + helpString + helpString3 + helpString2 + "){\r\n");
+
+                    }
+
+                }
+                // Closes the block opened by the matching If command; the pairing depends on the
+                // order of the list.
+                if (eventCommands.StartsWith("--END OF IF STATEMENT--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "}\r\n\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Change Var--") == true)
+                {
+
+                    if (eventCommands.Contains("Plus") == true)
+                        helpString3 = " + ";
+                    if (eventCommands.Contains("Minus") == true)
+                        helpString3 = " - ";
+                    if (eventCommands.Contains("Product") == true)
+                        helpString3 = " * ";
+                    if (eventCommands.Contains("Divided") == true)
+                        helpString3 = " / ";
+
+                    // Variable = variable <op> value, for example hp Minus 5 gives "hp = hp - 5;".
+                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+
+                    helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+                    itemFile.Append("customNPCs.c", helpString + " = " + helpString + helpString3 + helpString2 + ";\r\n\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Change Bool--") == true)
+                {
+
+                    if (eventCommands.Contains("True") == true)
+                        helpString2 = "TRUE";
+                    if (eventCommands.Contains("False") == true)
+                        helpString2 = "FALSE";
+
+
+
+                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+
+                    itemFile.Append("customNPCs.c", helpString + " = " + helpString2 + ";\r\n\r\n");
+
+
+                }
+
+                //wHILE-STATEMENT
+                if (eventCommands.StartsWith("While") == true)
+                {
+                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+
+                    helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+
+                    if (eventCommands.Contains("True") == true)
+                    {
+                        helpString3 = "== TRUE";
+                        itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + "){ \r\n\r\n");
+                    }
+
+                    if (eventCommands.Contains("False") == true)
+                    {
+                        helpString3 = "== FALSE";
+                        itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + "){ \r\n\r\n");
+                    }
+
+                    if (eventCommands.Contains("equal") == true)
+                    {
+                        helpString3 = " == ";
+                        itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
+                    }
+                    if (eventCommands.Contains("smaller") == true)
+                    {
+                        helpString3 = " < ";
+                        itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
+                    }
+                    if (eventCommands.Contains("bigger") == true)
+                    {
+                        helpString3 = " > ";
+                        itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
+                    }
+
+
+                }
+                // Closes one While block. Break writes a plain break inside the innermost
+                // generated loop.
+                if (eventCommands.StartsWith("--END OF WHILE") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "}\r\n\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Break Do While--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "break;\r\n\r\n");
+
+                }
+
+
+
+                if (eventCommands.StartsWith("--Fade In Music--") == true)
+                {
+
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    itemFile.Append("customNPCs.c", "fade_In(\"" + helpString + "\");" + "\r\n");
+                }
+
+                if (eventCommands.StartsWith("--Fade Out Music--") == true)
+                {
+
+                    findTextEnd = eventCommands.IndexOf("<") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(">");
+
+                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    // The fade-out argument is written without quotes, while fade-in quotes its
+                    // argument.
+                    itemFile.Append("customNPCs.c", "fade_Out(" + helpString + ");" + "\r\n");
+                }
+
+                // The text between the '|' marks is the quoted face image. The first and last
+                // <...> follow it, and TRUE switches the face on.
+                if (eventCommands.StartsWith("--Dialog Face--") == true)
+                {
+
+
+                    findTextEnd = eventCommands.IndexOf("|") + 1;
+                    findTextEnd3 = eventCommands.LastIndexOf("|");
+                    findTextEnd2 = eventCommands.IndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.IndexOf(">");
+                    findTextEnd5 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd6 = eventCommands.LastIndexOf(">");
+
+                    helpString4 = eventCommands.Substring(findTextEnd, findTextEnd3 - findTextEnd);
+                    helpString5 = eventCommands.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
+                    helpString6 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+
+                    itemFile.Append("customNPCs.c", "dialogue_Face(\"" + helpString4 + "\"," + helpString5 + "," + helpString6 + "," + "TRUE);" + "\r\n");
+                }
+
+                if (eventCommands.StartsWith("--Change Camera--") == true)
+                {
+                    //Change Cam
+                    findTextEnd = eventCommands.IndexOf("(") + 1;
+                    findTextEnd2 = eventCommands.IndexOf(")");
+                    findTextEnd3 = eventCommands.LastIndexOf("(") + 1;
+                    findTextEnd4 = eventCommands.LastIndexOf(")");
+
+                    findTextEnd5 = eventCommands.IndexOf("[") + 1;
+                    findTextEnd6 = eventCommands.IndexOf("]");
+                    findTextEnd7 = eventCommands.LastIndexOf("[") + 1;
+                    findTextEnd8 = eventCommands.LastIndexOf("]");
+
+                    findTextEnd9 = eventCommands.IndexOf("{") + 1;
+                    findTextEnd10 = eventCommands.IndexOf("}");
+                    findTextEnd11 = eventCommands.LastIndexOf("{") + 1;
+                    findTextEndM = eventCommands.LastIndexOf("}");
+
+                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3);
+
+                    helpString3 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+                    helpString4 = eventCommands.Substring(findTextEnd7, findTextEnd8 - findTextEnd7);
+
+                    helpString5 = eventCommands.Substring(findTextEnd9, findTextEnd10 - findTextEnd9);
+                    helpString6 = eventCommands.Substring(findTextEnd11, findTextEndM - findTextEnd11);
+
+                    itemFile.Append("customNPCs.c", "change_Cam(" + helpString + "," + helpString2 + "," + helpString3 + "," + helpString4 + "," + helpString5 + "," + helpString6 + ");" + "\r\n");
+
+                }
+
+                if (eventCommands.StartsWith("--Learn Skill--") == true)
+                {
+                    string testskill = "";
+
+                    findTextEnd = eventCommands.IndexOf("|") + 1;
+                    findTextEnd3 = eventCommands.LastIndexOf("|");
+                    findTextEnd2 = eventCommands.IndexOf("<") + 1;
+                    findTextEnd4 = eventCommands.IndexOf(">");
+                    findTextEnd5 = eventCommands.LastIndexOf("<") + 1;
+                    findTextEnd6 = eventCommands.LastIndexOf(">");
+
+                    // Player names map to p1 to p3; any other text is passed through unchanged.
+                    helpString4 = eventCommands.Substring(findTextEnd, findTextEnd3 - findTextEnd);
+                    if (helpString4 == "Player 1") helpString4 = "p1";
+                    if (helpString4 == "Player 2") helpString4 = "p2";
+                    if (helpString4 == "Player 3") helpString4 = "p3";
+                    helpString5 = eventCommands.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
+                    // The level is given 1-based and written 0-based, so 1 becomes 0. int.Parse
+                    // throws on text that is not a number, which ends the write part-way through
+                    // the event.
+                    int testint5 = int.Parse(helpString5) - 1;
+                    helpString6 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+
+                    // If no skill matches, testskill stays empty in the call.
+                    foreach (Skills sk in skillList)
+                    {
+                        if (sk.name == helpString6)
+                        {
+                            if (sk.id < 10)
+                                testskill = "skill_00" + sk.id;
+                            if (sk.id > 9)
+                                testskill = "skill_0" + sk.id;
+                            break;
+                        }
+
+                    }
+
+                    itemFile.Append("customNPCs.c", "learn_Spell(" + helpString4 + "," + testskill + "," + testint5 + ");" + "\r\n");
+                }
+
+
+                if (eventCommands.StartsWith("--Dialog Face Off--") == true)
+                {
+
+                    // Turning the face off passes a placeholder image with zero values and FALSE.
+                    itemFile.Append("customNPCs.c", "dialogue_Face(\"dummyFace.png\",0,0,FALSE);" + "\r\n");
+                }
+
+                if (eventCommands.StartsWith("--Enter Hero Name--") == true)
+                {
+
+                    itemFile.Append("customNPCs.c", "enterHeroName(); wait_for(enterHeroName);" + "\r\n");
+                }
+
+
+            }
+
+
+        }
+
+
+        /// <summary>
+        /// The removal options work like radio buttons. Checking the boolean option unchecks the
+        /// others and enables only the boolean controls. Unchecking does nothing, so the last
+        /// enabled set stays.
+        /// </summary>
+        private void BoolNPCBool_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (BoolNPCBool.Checked)
+            {
+                activateOnTouch.Checked = false;
+                neverdissapear.Checked = false;
+                varNPCBool.Checked = false;
+                varListNPC.Enabled = false;
+                varOperatorNPC.Enabled = false;
+                npcVarValue.Enabled = false;
+                boollistNPC.Enabled = true;
+                boolTrueNPC.Enabled = true;
+                boolFalseNPC.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// This mirrors the boolean handler, enabling only the variable controls.
+        /// </summary>
+        private void varNPCBool_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (varNPCBool.Checked)
+            {
+                activateOnTouch.Checked = false;
+                neverdissapear.Checked = false;
+                BoolNPCBool.Checked = false;
+                varListNPC.Enabled = true;
+                varOperatorNPC.Enabled = true;
+                npcVarValue.Enabled = true;
+                boollistNPC.Enabled = false;
+                boolTrueNPC.Enabled = false;
+                boolFalseNPC.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// TRUE and FALSE are kept mutually exclusive. Clearing one does not check the other, so
+        /// both can end up unchecked.
+        /// </summary>
+        private void boolTrueNPC_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (boolTrueNPC.Checked)
+            {
+                boolFalseNPC.Checked = false;
+            }
+        }
+
+        private void boolFalseNPC_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (boolFalseNPC.Checked)
+            {
+                boolTrueNPC.Checked = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,2030 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Text.RegularExpressions;
+using IrrKlang;
+
+namespace DalviNia
+{
+    [Serializable()]
+
+    public partial class Form1 : Form
+    {
+
+        #region Controls
+        private MaskedTextBox nameHero;
+        private Label label2;
+        private Label label1;
+        private Label label4;
+        private Label label7;
+        private Label label8;
+        private Label label9;
+        private Label label10;
+        private Label label11;
+        private Label label12;
+        private Label label13;
+        private Label label14;
+        private Label label15;
+        private Label label16;
+        private Label label18;
+        private Label label17;
+        private NumericUpDown lvlHero;
+        private NumericUpDown curEXPHero;
+        private NumericUpDown nextEXPHero;
+        private NumericUpDown curHPHero;
+        private NumericUpDown maxHPHero;
+        private NumericUpDown curMPHero;
+        private NumericUpDown maxMPHero;
+        private NumericUpDown STRHero;
+        private NumericUpDown FIREHero;
+        private NumericUpDown DEFHero;
+        private NumericUpDown EARTHHero;
+        private NumericUpDown GSTHero;
+        private NumericUpDown WATERHero;
+        private NumericUpDown INTHero;
+        private NumericUpDown WINDHero;
+        private Button Apply;
+        private Panel ToolsHeros;
+        private Panel ToolsEnemies;
+        private Button EnemyApply;
+        private NumericUpDown windEnemie;
+        private NumericUpDown intEnemie;
+        private NumericUpDown waterEnemie;
+        private NumericUpDown mindEnemie;
+        private NumericUpDown earthEnemie;
+        private NumericUpDown defEnemie;
+        private NumericUpDown fireEnemie;
+        private NumericUpDown strEnemie;
+        private NumericUpDown maxHPEnemie;
+        private NumericUpDown hpEnemie;
+        private NumericUpDown expEnemy;
+        private Label label39;
+        private Label label40;
+        private Label label41;
+        private Label label42;
+        private Label label43;
+        private Label label44;
+        private Label label45;
+        private Label label46;
+        private Label label47;
+        private Label label48;
+        private Label label52;
+        private MaskedTextBox nameEnemie;
+        private ListBox enemyListBox;
+        private Button chooseEnemieModel;
+        private OpenFileDialog openFileDialog1;
+        private NumericUpDown gainGold;
+        private Label label31;
+        private ToolStripMenuItem tggToolStripMenuItem;
+        private ToolStripMenuItem LoadProjectButton;
+        private ToolStripMenuItem projectProperitiesToolStripMenuItem;
+        private ToolStripMenuItem exitToolStripMenuItem;
+        private ToolStripMenuItem toolsToolStripMenuItem;
+        private ToolStripMenuItem gegenständeToolStripMenuItem;
+        private ToolStripMenuItem fähigkeitenToolStripMenuItem;
+        private ToolStripMenuItem ressourcenManagerToolStripMenuItem;
+        private ToolStripMenuItem dModellImportierenToolStripMenuItem;
+        private ToolStripMenuItem importPanelsToolStripMenuItem;
+        private ToolStripMenuItem importMusicToolStripMenuItem;
+        private ToolStripMenuItem toolStripMenuItem1;
+        private MenuStrip menuStrip1;
+        private Process process1;
+        public ListBox heroList;
+        private Button CreateHero;
+        private GroupBox groupBox6;
+        private GroupBox groupBox5;
+        private Label label55;
+        private Label label56;
+        private Label label62;
+        private ComboBox mainMusicCombo;
+        private ComboBox battleMusic;
+        private ComboBox goMusic;
+        private GroupBox groupBox1;
+        private Button button12;
+        private Label label57;
+        private CheckBox Screen3D;
+        private MaskedTextBox projectNameTextBox;
+        private Button choose2DMap;
+        private Label label73;
+        private Label label72;
+        private CheckBox Screen2D;
+        private Button button11;
+        public Panel projectProp;
+        private SaveFileDialog saveFileDialog1;
+        private ToolStripMenuItem saveProjectToolStripMenuItem;
+        private GroupBox groupBox9;
+        private GroupBox groupBox8;
+        private Button enemyDelete;
+        private Button enemyCreate;
+        private Panel ToolsItems;
+        private GroupBox Items;
+        private CheckBox item_Silence;
+        private Label label114;
+        private CheckBox item_Blind;
+        private CheckBox item_Weak;
+        private CheckBox item_Sleep;
+        private CheckBox item_Antidote;
+        private Label label84;
+        private Label label108;
+        private Label label;
+        private Label label112;
+        private Label blasecond;
+        private Label label111;
+        private NumericUpDown item_Amount;
+        private NumericUpDown item_Price;
+        private GroupBox groupBox18;
+        private Button button14APPLY;
+        private Button button19;
+        private GroupBox groupBox19;
+        public ListBox item_ListBox;
+        private Label info;
+        private MaskedTextBox item_Name_Box;
+        private MaskedTextBox item_Information_Box;
+        private Label label107;
+        private Label bla;
+        private Label label109;
+        private NumericUpDown item_hp_Effect;
+        private NumericUpDown item_mp_Effect;
+        private Label label75;
+        private MaskedTextBox itemIDBox;
+        private Button compileItems;
+        private CheckBox item_Party;
+        private Panel skill_Panel;
+        private GroupBox groupBox12;
+        private CheckBox skill_Partycast;
+        private Label label116;
+        private MaskedTextBox skill_IDBox;
+        private CheckBox skill_Silence;
+        private Label label117;
+        private CheckBox skill_Blind;
+        private CheckBox skill_Weak;
+        private CheckBox skill_Sleep;
+        private CheckBox skill_Poison;
+        private Label label119;
+        private Label label120;
+        private Label label121;
+        private Label label122;
+        private Label label123;
+        private Label label124;
+        private NumericUpDown skill_Physical;
+        private NumericUpDown skill_Fire;
+        private GroupBox groupBox13;
+        private Button WriteSkill;
+        private Button applySkill;
+        private Button createSkill;
+        private GroupBox skillBox;
+        public ListBox skill_ListBox;
+        private Label label125;
+        private MaskedTextBox skill_Name;
+        private MaskedTextBox skill_Info;
+        private Label label126;
+        private Label label128;
+        private NumericUpDown skill_MP;
+        private NumericUpDown skill_HP_Effect;
+        private GroupBox groupBox14;
+        private GroupBox groupBox20;
+        private Label label131;
+        private NumericUpDown skill_Earth;
+        private Label label129;
+        private NumericUpDown skill_Wind;
+        private Label label118;
+        private NumericUpDown skill_Water;
+        private Label label115;
+        private GroupBox groupBox21;
+        private Label label127;
+        private GroupBox groupBox17;
+        private CheckBox skill_BM;
+        private Label label130;
+        private CheckBox skill_WM;
+        private Label label132;
+        private RichTextBox richTextBox3;
+        private RichTextBox richTextBox2;
+        private GroupBox groupBox26;
+        private Label label133;
+        private NumericUpDown skill_lvl;
+        private GroupBox groupBox25;
+        private CheckBox skill_TFIRE;
+        private GroupBox groupBox24;
+        private RichTextBox richTextBox4;
+        private CheckBox skill_TEARTH;
+        private GroupBox groupBox23;
+        private CheckBox skill_TWATER;
+        private RichTextBox richTextBox1;
+        private GroupBox groupBox22;
+        private CheckBox skill_TWIND;
+        private GroupBox skill_;
+        private NumericUpDown skill_Animation;
+        private MaskedTextBox starting_Map;
+        private Button chooseStartMap;
+        private MaskedTextBox firstMapTextBox;
+        private MaskedTextBox textbox2d;
+        private CheckBox p3_Check;
+        private CheckBox p2_check;
+        private CheckBox p1Check;
+        private GroupBox groupBox7;
+        private MaskedTextBox dieP3;
+        private Label label82;
+        private MaskedTextBox damageP3;
+        private Label label83;
+        private MaskedTextBox itemP3;
+        private Label label85;
+        private MaskedTextBox defenseP3;
+        private Label label86;
+        private MaskedTextBox idlingp3;
+        private Label label87;
+        private MaskedTextBox runningP3;
+        private Label label88;
+        private MaskedTextBox attackingP3;
+        private Label label89;
+        private GroupBox groupBox4;
+        private MaskedTextBox dieP2;
+        private Label label65;
+        private MaskedTextBox damageP2;
+        private Label label66;
+        private MaskedTextBox itemP2;
+        private Label label76;
+        private MaskedTextBox defenseP2;
+        private Label label77;
+        private MaskedTextBox idlingP2;
+        private Label label78;
+        private MaskedTextBox runningp2;
+        private Label label80;
+        private MaskedTextBox attackingP2;
+        private Label label81;
+        private GroupBox groupBox3;
+        private MaskedTextBox dieP1;
+        private Label label64;
+        private MaskedTextBox DamageP1;
+        private Label label67;
+        private Label label68;
+        private Label label69;
+        private Label label70;
+        private Label label71;
+        private MaskedTextBox attackingP1;
+        private Label label74;
+        private GroupBox groupBox2;
+        private MaskedTextBox IdlingPlayer;
+        private Label label63;
+        private MaskedTextBox runningPlayer;
+        private Label label60;
+        private MaskedTextBox movingPlayer;
+        private Label label59;
+        private MaskedTextBox currencyTextBox;
+        private Label label19;
+        private Label label79;
+        private MaskedTextBox itemP1;
+        private MaskedTextBox defenseP1;
+        private MaskedTextBox idlingP1;
+        private MaskedTextBox runningP1;
+        private MaskedTextBox player3Name;
+        private MaskedTextBox player2Name;
+        private MaskedTextBox player1Name;
+        private Panel equip_Panel;
+        private GroupBox groupBox15;
+        private GroupBox groupBox33;
+        private Label label91;
+        private NumericUpDown weapon_Amount;
+        private Label label93;
+        private NumericUpDown weapon_Price;
+        private Label label94;
+        private MaskedTextBox weapon_IDBox;
+        private GroupBox groupBox34;
+        private Label label96;
+        private NumericUpDown weapon_FIRE;
+        private NumericUpDown weapon_EARTH;
+        private Label label97;
+        private Label label98;
+        private NumericUpDown weapon_WIND;
+        private NumericUpDown weapon_WATER;
+        private Label label99;
+        private GroupBox groupBox35;
+        private CheckBox weapon_Shield;
+        private Label d;
+        private Label label101;
+        private Label label102;
+        private Label s;
+        private CheckBox weapon_OneHand;
+        private CheckBox weapon_Weapon;
+        private Label weapon_;
+        private CheckBox weapon_Gloves;
+        private CheckBox weapon_Boots;
+        private GroupBox groupBox36;
+        private Button weapon_Write;
+        private Button weapon_Apply;
+        private Button weapon_Create;
+        private GroupBox groupBox37;
+        public ListBox equip_ListBox;
+        private Label label105;
+        private MaskedTextBox weapon_Name;
+        private MaskedTextBox weapon_Info;
+        private Label label106;
+        private GroupBox groupBox29;
+        private Label label61;
+        private NumericUpDown weapon_STR;
+        private NumericUpDown weapon_DEF;
+        private Label label90;
+        private Label label92;
+        private NumericUpDown weapon_MIND;
+        private NumericUpDown weapon_INT;
+        private Label label95;
+        private Label label135;
+        private NumericUpDown weapon_MP_Boost;
+        private Label label136;
+        private NumericUpDown weapon_HP_Boost;
+        private Label sdfasfg;
+        private CheckBox weapon_STH;
+        private Label we;
+        private CheckBox weapon_Armor;
+        private ToolStripMenuItem equipmentToolStripMenuItem1;
+        private GroupBox groupBox30;
+        private GroupBox groupBox28;
+        private GroupBox groupBox27;
+        private GroupBox groupBox16;
+        private GroupBox groupBox31;
+        private GroupBox groupBox32;
+        private ToolStripMenuItem runGameToolStripMenuItem;
+        private ToolStripMenuItem pathOfAcknexexeToolStripMenuItem;
+        private ToolStripMenuItem runGameToolStripMenuItem1;
+        private ToolStripMenuItem eventsToolStripMenuItem;
+        private Panel event_Panel;
+        private GroupBox groupBox38;
+        private GroupBox groupBox39;
+        private Label label138;
+        private Label label58;
+        private MaskedTextBox event_ID;
+        private MaskedTextBox event_Info;
+        private MaskedTextBox event_Name;
+        private Label label100;
+        private GroupBox groupBox44;
+        private Button event_Write;
+        private Button event_Create;
+        private GroupBox groupBox45;
+        public ListBox event_ListBox;
+        private Button button6;
+        private Button button7;
+        private ToolStripMenuItem boolManagementToolStripMenuItem;
+        private ToolStripMenuItem varManagementToolStripMenuItem;
+        private Button button9;
+        private Button button8;
+        private ToolStripMenuItem pathOfWEDexeToolStripMenuItem;
+        private ToolStripMenuItem pathOfMEDexeToolStripMenuItem;
+        private Button button10;
+        private GroupBox groupBox40;
+        private GroupBox groupBox47;
+        private MaskedTextBox heroModelChoosen;
+        private Button chooseHero;
+        private GroupBox groupBox46;
+        private CheckBox windCheck;
+        private Label label20;
+        private CheckBox earthCheck;
+        private CheckBox fireCheck;
+        private CheckBox waterCheck;
+        private CheckBox physicalCheck;
+        private Label label5;
+        private Label label6;
+        private Label label23;
+        private Label label25;
+        private GroupBox groupBox43;
+        private GroupBox groupBox42;
+        private GroupBox groupBox41;
+        private Button WriteScript;
+        private ToolStripMenuItem heroesToolStripMenuItem;
+        private NumericUpDown PHYSICAL_HERO;
+        private Label heroPhysi;
+        private GroupBox groupBox49;
+        private MaskedTextBox EnemyModelString;
+        private GroupBox groupBox11;
+        private Button DeleteSkill;
+        private Button AddSkill;
+        private ListBox skillBoxEnemy;
+        private ComboBox skillComboBox;
+        private GroupBox groupBox10;
+        private GroupBox groupBox48;
+        private GroupBox groupBox50;
+        private MaskedTextBox attackEnemy;
+        private Label label22;
+        private MaskedTextBox runEnemy;
+        private Label label21;
+        private MaskedTextBox idleEnemy;
+        private Label label3;
+        private Label label24;
+        private NumericUpDown enemyPhysic;
+        private ToolStripMenuItem enemiesToolStripMenuItem;
+        private Button button1;
+        private Button ResetEnemyValues;
+        private Button button2;
+        private GroupBox groupBox51;
+        private ToolStripMenuItem actionEventsToolStripMenuItem;
+        private Panel NPCTool;
+        private GroupBox groupBox52;
+        private GroupBox groupBox53;
+        private Label label27;
+        private MaskedTextBox npc_Info;
+        private MaskedTextBox npc_Name;
+        private Label label28;
+        private GroupBox groupBox54;
+        private Button ApplyNPC;
+        private Button WriteNPC;
+        private Button createNPC;
+        private GroupBox groupBox55;
+        public ListBox NPC_ListBox;
+        private GroupBox groupBox56;
+        private MaskedTextBox npceventinfo;
+        private Label label26;
+        private Label label29;
+        private ComboBox bindingEventNPC;
+        private GroupBox groupBox60;
+        private GroupBox groupBox61;
+        private CheckBox boolFalseNPC;
+        private CheckBox boolTrueNPC;
+        private CheckBox BoolNPCBool;
+        private ComboBox boollistNPC;
+        private GroupBox groupBox58;
+        private GroupBox groupBox59;
+        private NumericUpDown npcVarValue;
+        private ComboBox varOperatorNPC;
+        private CheckBox varNPCBool;
+        private ComboBox varListNPC;
+        private GroupBox groupBox57;
+        private NumericUpDown animationSpeedNPC;
+        private Label label32;
+        private Label label30;
+        private MaskedTextBox AnimationNameNPC;
+        private GroupBox groupBox62;
+        private CheckBox neverdissapear;
+        private GroupBox groupBox63;
+        private Label label33;
+        private ComboBox introEvent;
+        private Button button3;
+        private Button button4;
+        private Button button5;
+        private GroupBox groupBox64;
+        private CheckBox activateOnTouch;
+        private GroupBox Skills;
+        private Button heroRemoveSkill;
+        private Button heroaddskill;
+        private Button button13;
+        private ListBox heroSkillListBox;
+        private ComboBox herochooseSkills;
+        private GroupBox groupBox65;
+        private Label label34;
+        private MaskedTextBox wedname;
+        private ToolStripMenuItem shopsToolStripMenuItem;
+        private Panel ShopTool;
+        private GroupBox groupBox66;
+        private GroupBox groupBox68;
+        private ComboBox itemListShop;
+        private Button button20;
+        private Button button18;
+        public ListBox includedItems;
+        private GroupBox groupBox67;
+        private Label label35;
+        private MaskedTextBox shopwed;
+        private GroupBox groupBox76;
+        private Label label50;
+        private MaskedTextBox shopName;
+        private GroupBox groupBox77;
+        private Button button14;
+        private Button button15;
+        private Button button16;
+        private Button button17;
+        private GroupBox shopListBox;
+        public ListBox shopList_Box;
+        private GroupBox groupBox69;
+        private GroupBox groupBox70;
+        private System.ComponentModel.IContainer components = null;
+        #endregion
+        #region Factorys
+        private TextDatei panelFile = new TextDatei();
+        private TextDatei mediaFile = new TextDatei();
+        private TextDatei actorFile = new TextDatei();
+        private TextDatei JRPGFile = new TextDatei();
+        private TextDatei itemFile = new TextDatei();
+        private TextDatei animationFile = new TextDatei();
+        #endregion
+        #region ConstructorForms1
+        public Form1()
+        {
+
+            InitializeComponent();
+            
+            // The returned contents are held only in locals and are not used after the
+            // constructor. Each call still requires its file to be readable at startup.
+            var panelStream = panelFile.ReadFile("panel.h");
+            var mediaStream = mediaFile.ReadFile("media.c");
+            var actorStream = actorFile.ReadFile("actors.c");
+            var templateStream = actorFile.ReadFile("JRPG_Template.c");
+            var itemStream = itemFile.ReadFile("Items.c");
+            var animationStream = animationFile.ReadFile("StringManipulation.c");
+
+
+                                //Content of Dropdown Music-list
+            check_CbItems(mainMusicCombo, "./Music\\", "*.ogg");
+            check_CbItems(goMusic, "./Music\\", "*.ogg");
+            check_CbItems(battleMusic, "./Music\\", "*.ogg");
+        }
+        #endregion
+        #region XMLOPerations
+        /// <summary>
+        /// FileMode.Create truncates any existing file at path. If Serialize throws, the stream is
+        /// not closed, so the file handle stays open.
+        /// </summary>
+        public void SerializeBlogToXML(SaveBlog blogObj, string path)
+        { 
+        System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(typeof(SaveBlog));
+ 
+            System.IO.FileStream file = new System.IO.FileStream(path, System.IO.FileMode.Create);
+            
+            writer.Serialize(file, blogObj);
+
+            file.Close();
+        }
+
+        /// <summary>
+        /// The "as" cast returns null rather than throwing when the root is not a SaveBlog. If
+        /// deserialization throws, the stream stays open.
+        /// </summary>
+        public SaveBlog DeserializeXmlToBlog(string path)
+        {
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(SaveBlog));
+            System.IO.FileStream file = new System.IO.FileStream(path, System.IO.FileMode.Open);
+            SaveBlog saveBlob = serializer.Deserialize(file) as SaveBlog;
+            file.Close();
+
+
+            return saveBlob;
+        }
+        #endregion
+        #region Variables
+        //Variables for code purposes
+        public static bool musicBool;
+        int eventCounterID = 0;
+        int itemCounterID = 0;
+        int skillCounterID = 0;
+        int equipCounterID = 0;
+        string pathSave;
+        static int selectedActionEvent;
+        ActionEditor test = new ActionEditor();
+        SaveBlog blogObject = new SaveBlog();
+
+        List<string> Animation = new List<string>();
+        List<string> eventCommands = new List<string>();
+        #endregion
+        #region Sorters
+        List<Item> itemList = new List<Item>();
+        #endregion
+        #region Heroes
+        //Heroes
+        string[] heroName = new string[100];
+        decimal[] heroLvl = new decimal[100];
+        decimal[] heroMaxLvl = new decimal[100];
+        decimal[] herocurEXP = new decimal[100];
+        decimal[] heronextEXP = new decimal[100];
+        decimal[] herocurHP = new decimal[100];
+        decimal[] heromaxHP = new decimal[100];
+        decimal[] herocurMP = new decimal[100];
+        decimal[] heromaxMP = new decimal[100];
+        decimal[] heroSTR = new decimal[100];
+        decimal[] heroDEF = new decimal[100];
+        decimal[] heroGST = new decimal[100];
+        decimal[] heroINT = new decimal[100];
+        decimal[] heroFire = new decimal[100];
+        decimal[] heroEarth = new decimal[100];
+        decimal[] heroWater = new decimal[100];
+        decimal[] heroWind = new decimal[100];
+        #endregion
+        #region EnemyConfig
+        //Enemies
+        string[] enemyName = new string[100];
+        decimal[] enemyLvl = new decimal[100];
+        decimal[] enemycurEXP = new decimal[100];
+        decimal[] enemycurHP = new decimal[100];
+        decimal[] enemymaxHP = new decimal[100];
+        decimal[] enemycurMP = new decimal[100];
+        decimal[] enemymaxMP = new decimal[100];
+        decimal[] enemySTR = new decimal[100];
+        decimal[] enemyDEF = new decimal[100];
+        decimal[] enemyGST = new decimal[100];
+        decimal[] enemyINT = new decimal[100];
+        decimal[] enemyFire = new decimal[100];
+        decimal[] enemyEarth = new decimal[100];
+        decimal[] enemyWater = new decimal[100];
+        decimal[] enemyWind = new decimal[100];
+        #endregion
+        #region HelperVariables
+        //Helping Variables
+        string prjName = "";
+        int howManyHeros = -1;
+        int howManyEnemies = -1;
+        public int workCounter = 0;
+        bool afterStart = false;
+
+
+        string wed = "";
+        string med = "";
+        #endregion
+
+        public void saveData()
+        {
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void tggToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        #region Cofiguration stuff
+        private void configFile_Read()
+        {
+                string configString = File.ReadAllText("ini.txt");
+                string[] configSplitString = configString.Split(','); ;
+
+                
+
+                #region Configs
+
+                prjName = projectNameTextBox.Text;
+                // This value of med is always overwritten a few lines below.
+                med = "./" + prjName + " Ressources/Levels";
+
+
+                #region "Configuring Projectpath"
+                //WED-MED/Level-File-Path
+                wed = PATH_OF_ACKNEX + "/system/wamos.exe";
+                med = PATH_OF_ACKNEX + "/system/wamos.exe";
+                
+                #endregion
+
+
+                #endregion
+        }
+
+        #endregion
+        #region Create Project
+
+        private void projectCreated()
+        {
+            #region Saving
+        }
+        
+
+        #endregion
+        #region LoadProject()
+
+        private void loadProject()
+        {
+            string pat = Directory.GetParent(Application.StartupPath).ToString();
+            openFileDialog1.FileName = "Projectini";
+            openFileDialog1.DefaultExt = ".ini";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                var configFile = openFileDialog1.FileName;
+                var configStream = this.actorFile.ReadFile(configFile);
+                // A file with no commas still yields one element, so cfgArr[0] is always present.
+                var cfgArr = configStream.Split(',');
+                var headlineContent = cfgArr[0];
+
+            }
+        }
+        #endregion
+        #region HeroActions
+            #region CreateHero
+
+        private void CreateHero_Click(object sender, EventArgs e)
+        {
+            heroList.Items.Add(nameHero.Text);
+            // The selection is set to the new last row. howManyHeros starts at -1, so after the
+            // first hero it is 0, matching that row's index.
+            selectedHero = heroList.Items.Count - 1;
+            howManyHeros++;
+            saveData();
+        }
+
+            #endregion
+
+            #region ApplyHero
+
+        private void Apply_Click(object sender, EventArgs e)
+        {
+            // SelectedIndex is -1 when nothing is selected, and then every array write below
+            // throws. The arrays hold 100 entries, so index 100 and above fails too.
+            int index = heroList.SelectedIndex;
+
+            heroName[index] = nameHero.Text;
+            heroLvl[index] = lvlHero.Value;
+            herocurEXP[index] = curEXPHero.Value;
+            heronextEXP[index] = nextEXPHero.Value;
+            herocurHP[index] = curHPHero.Value;
+            heromaxHP[index] = maxHPHero.Value;
+            herocurMP[index] = curMPHero.Value;
+            heromaxMP[index] = maxMPHero.Value;
+            heroSTR[index] = STRHero.Value;
+            heroDEF[index] = DEFHero.Value;
+            heroGST[index] = GSTHero.Value;
+            heroINT[index] = INTHero.Value;
+            heroFire[index] = FIREHero.Value;
+            heroEarth[index] = EARTHHero.Value;
+            heroWater[index] = WATERHero.Value;
+            heroWind[index] = WINDHero.Value;
+
+            writeHeroesInCombo();
+        }
+        #endregion
+        #endregion
+        #region EnemieActions
+            #region CreateEnemy
+        private void enemyCreate_Click(object sender, EventArgs e)
+        {
+            enemyListBox.Items.Add(nameEnemie.Text);
+            // Starts at -1, so after the first enemy it equals the index of the last row.
+            howManyEnemies++;
+            selectedEnemy = enemyListBox.Items.Count - 1;
+            saveData();
+        }
+            #endregion
+            #region ApplyEnemy
+        private void EnemyApply_Click(object sender, EventArgs e)
+        {
+            // Same rule as for heroes: a selection is required and the index has to be below 100.
+            int index = enemyListBox.SelectedIndex;
+                enemyName[index] = nameEnemie.Text;
+                // The stored level is the experience value divided by 10, so 250 experience gives
+                // level 25.
+                enemyLvl[index] = (decimal)expEnemy.Value / 10;
+                enemymaxHP[index] = maxHPEnemie.Value;
+                enemyDEF[index] = defEnemie.Value;
+                enemyGST[index] = mindEnemie.Value;
+                enemyINT[index] = intEnemie.Value;
+                enemyFire[index] = fireEnemie.Value;
+                enemyEarth[index] = earthEnemie.Value;
+                enemyWater[index] = waterEnemie.Value;
+                enemyWind[index] = windEnemie.Value;
+                enemySTR[index] = physicalEnemy.Value;
+
+                writeEnemiesInCombo();
+        }
+            #endregion
+        #endregion
+
+        private void loadConfig_Click(object sender, EventArgs e)
+        {
+
+        }
+        #region ChooseEnemyModel
+
+        private void chooseEnemieModel_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.FileName = "*.mdl";
+            openFileDialog1.Filter = "RALTEREL-Files (*.mdl)|*.mdl";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                int index = test.projectData.EnemieChosen;
+                test.projectData.Enemies[index].enemyModel = this.openFileDialog1.FileName;
+                EnemyModelString.Text = this.openFileDialog1.SafeFileName;
+            }
+        }
+        #endregion
+
+    #region BOOL
+
+        private void boolManagementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string bool1;
+            int count;
+            // This index is read but not used in this method.
+            int index = variableGlobalList.SelectedIndex;
+            bool1 = boolean1List.SelectedItem.ToString();
+            count = boolean1List.Items.Count;
+
+            if (boolean1List.Items.Count > 0)
+            {
+                boolean1List.Items.Add(bool1);
+                // The warning is only shown, and it comes after the Add. Nothing stops the list
+                // from growing past 16.
+                if (boolean1List.Items.Count >= 16)
+                {
+                    MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                var serializer = new XmlSerializer(typeof(BoolManagement));
+                BoolManagement Bool = new BoolManagement();
+                // FileMode.Append adds a whole new XML document to the end of the file on every
+                // call. The file then holds several root elements.
+                var fileStream = new FileStream("booleans.xml", FileMode.Append);
+                Bool.Bools.Add(new Bool1 { bool1 = boolean1List.SelectedItem.ToString() });
+
+                serializer.Serialize(fileStream, Bool);
+
+                fileStream.Close();
+            }
+        }
+
+            #endregion
+        #region Event_Management
+
+        private void varManagementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+            string varName, varLabel, defineLine, defineEntry;
+            int index;
+            index = variableGlobalList.SelectedIndex;
+            varName = variableGlobalList.SelectedItem.ToString();
+            varLabel = "Var_" + varName;
+            defineLine = "#define Var_" + varName;
+            defineEntry = "\r\n" + defineLine;
+
+            // Adding is allowed while Count is at most 256. The _Click_1 version below stops at
+            // fewer than 256.
+            if (variableGlobalList.Items.Count <= 256)
+            {
+
+                mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
+
+            }
+            else if (variableGlobalList.Items.Count > 256)
+            {
+                MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            // These four Adds run in every case, including after the limit message. Each one
+            // re-reads SelectedItem, which still points at the original entry.
+            variableGlobalList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+            VarBoxOperator.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+            slotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+            boolSlotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+
+        }
+            #endregion
+        #region RessourcenManager
+
+            private void heldenToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+                Text = "RALTEREL - Tools -> Heros";
+                ToolsHeros.Visible = true;
+                projectProp.Visible = false;
+                ToolsEnemies.Visible = false;
+            }
+
+        #endregion
+        #region Extra
+            private void button6_Click(object sender, EventArgs e)
+            {
+
+            }
+
+            private void button7_Click(object sender, EventArgs e)
+            {
+                currentActionEvent().actions.Add(new EventShowString(EventShowString.TypeOfCommand.Async, "testing"));
+                updateTimeline();
+                CurrentTimeline();
+            }
+
+            private void button9_Click(object sender, EventArgs e)
+            {
+                if (updateG.Checked)
+                {
+                    timeline.Refresh();
+                }
+                else timeline.Show();
+            }
+
+            private void maskedTextBox6_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+            {
+
+            }
+
+            private void button11_Click(object sender, EventArgs e)
+            {
+                this.Close();
+            }
+
+            private void gegenständeToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+
+            }
+
+            private void boolManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
+            {
+
+            }
+
+            private void mainMusicCombo_SelectedIndexChanged(object sender, EventArgs e)
+            {
+
+            }
+
+            private void mainMusicCombo_KeyUp(object sender, KeyEventArgs e)
+            {
+            }
+
+            private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+            {
+                // This creates a second Form1, which runs its constructor and reads all its files
+                // again. The instance is not used.
+                Form1 RALTERELTask = new Form1();
+                if (MessageBox.Show("Do you wish to close RALTERELTask?", "RPG Engine", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                {
+                    // Cancelling keeps the form open. Closing goes ahead only when the answer is
+                    // Yes.
+                    e.Cancel = true;
+                }
+            }
+
+            private void pathOfWEDexeToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+                try
+                {
+
+                    DialogResult result;
+                    // Opens the file through the shell with its associated program. A missing file
+                    // raises Win32Exception, which is not caught here.
+                    Process.Start("Acknex Configfile.txt");
+
+
+                }
+                catch (InvalidOperationException ioe)
+                {
+                    MessageBox.Show(ioe.ToString(), "Could not open File", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+
+            private void pathOfMEDexeToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+                System.Diagnostics.Process process = new System.Diagnostics.Process();
+                System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+                // UseShellExecute must be false for RedirectStandardOutput to be allowed. The
+                // output is redirected but never read, so a child that writes a lot could block
+                // while this thread waits.
+                startInfo.UseShellExecute = false;
+                startInfo.RedirectStandardOutput = true;
+                startInfo.FileName = med;
+                // Quotes are stripped from the text and the whole value is wrapped in quotes, so
+                // paths containing spaces are passed as a single argument.
+                startInfo.Arguments = "\"" + mainMusicCombo.Text.Replace("\"", "") + "\"";
+
+                process.StartInfo = startInfo;
+                process.Start();
+
+                // WaitForExit blocks the UI thread until the started program closes.
+                process.WaitForExit();
+
+            }
+
+            private void demDesignerToolStripMenuItem_Click(object sender, EventArgs e)
+            {
+                Text = "RALTEREL - Tools -> Heros";
+
+                projectProp.Visible = false;
+                ToolsEnemies.Visible = false;
+                Design2DMap.Visible = true;
+            }
+
+            #endregion  
+        #region Item Simulation      
+        private void itemEdit(object sender, EventArgs e)
+        {
+            itemComboBox.Items.Add(itemTextBox_Name.Text);
+            Item itm = new Item();
+            itm.itemInfo = itemTextBox_Information.Text;
+            itemTextBox_Name.Clear();
+
+
+        } //Add Button
+
+
+        private void itemEditApply(object sender, EventArgs e)
+        {
+            int index = itemListBox.SelectedIndex;
+            itemTextBox_Name.Text = itemListBox.SelectedItem.ToString();
+            itemTextBox_Information.Text = itemList[index].itemInfo;
+        }
+
+        private void button15_Click(object sender, EventArgs e)
+        {
+
+        }
+        #endregion
+        #region Equipment
+        private void button21_Click(object sender, EventArgs e)
+        {
+            equipComboBox.Items.Add(weapon_Name.Text);
+        }
+
+        private void button19_Click(object sender, EventArgs e)
+        {
+            var index = equip_ListBox.SelectedIndex;
+            weapon_Name.Text = equip_ListBox.SelectedItem.ToString();
+        }
+        #endregion
+
+
+        private void savePathOfWEDExe()
+        {
+
+            string configContent1 = File.ReadAllText("Acknex Configfile.txt");
+            string[] indexContent = configContent1.Split(',');
+            // Replacing index 1 requires the config file to contain at least one comma. The text
+            // is rebuilt from the first two fields only, so any later fields are dropped.
+            indexContent[1] = wed;
+            var newContent = indexContent[0] + "," + indexContent[1];
+            blogObject.path2 = wed;
+
+            File.WriteAllText("Acknex Configfile.txt", newContent);
+        }
+
+        private void button19_Click_1(object sender, EventArgs e)
+        {
+            var index = enemyListBox.SelectedIndex;
+            test.projectData.EnemieChosen = index;
+            nameEnemie.Text = enemyListBox.SelectedItem.ToString();
+            // The reverse direction writes enemyLvl back into expEnemy without multiplying by 10.
+            // An enemy applied with 250 experience reloads as 25.
+            expEnemy.Value = (decimal) enemyLvl[index];
+            maxHPEnemie.Value = (decimal) enemymaxHP[index];
+            defEnemie.Value = (decimal) enemyDEF[index];
+            mindEnemie.Value = (decimal) enemyGST[index];
+            intEnemie.Value = (decimal) enemyINT[index];
+            fireEnemie.Value = (decimal) enemyFire[index];
+            earthEnemie.Value = (decimal) enemyEarth[index];
+            waterEnemie.Value = (decimal) enemyWater[index];
+            windEnemie.Value = (decimal) enemyWind[index];
+        }
+
+        private void button20_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void equipmentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+
+        }
+
+        private void runGameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button21_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Form1_Load_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void runGameToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process process = new System.Diagnostics.Process();
+            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.UseShellExecute = false;
+            startInfo.RedirectStandardOutput = true;
+            startInfo.FileName = wed;
+            // Same quoting rule: inner quotes are removed and the value is passed as one quoted
+            // argument.
+            startInfo.Arguments = "\"" + firstMapTextBox.Text.Replace("\"", "") + "\"";
+
+            process.StartInfo = startInfo;
+            process.Start();
+
+            // The editor stays frozen until the started process exits.
+            process.WaitForExit();
+        }
+
+        private void button6_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button8_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process process = new System.Diagnostics.Process();
+            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
+            startInfo.UseShellExecute = false;
+            startInfo.RedirectStandardOutput = true;
+            startInfo.FileName = med;
+            // Starts med with the first map, using the same redirect-and-wait behaviour as above.
+            startInfo.Arguments = "\"" + firstMapTextBox.Text.Replace("\"", "") + "\"";
+
+            process.StartInfo = startInfo;
+            process.Start();
+
+            process.WaitForExit();
+        }
+
+        private void savePathOfMEDExeNow()
+        {
+
+            string configContent1 = File.ReadAllText("Acknex Configfile.txt");
+            string[] indexContent = configContent1.Split(',');
+            // Replacing index 2 requires at least two commas. Only the first three fields are
+            // written back.
+            indexContent[2] = med;
+            blogObject.path1 = med;
+            var newContent = indexContent[0] + "," + indexContent[1] + "," + indexContent[2];
+
+            File.WriteAllText("Acknex Configfile.txt", newContent);
+        }
+
+        private void chooseHero_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.FileName = "*.mdl";
+            openFileDialog1.Filter = "RALTEREL-Files (*.mdl)|*.mdl";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // The enemy index and enemy model field are used here, so picking a model from the
+                // hero screen changes the chosen enemy.
+                int index = test.projectData.EnemieChosen;
+                test.projectData.Enemies[index].enemyModel = this.openFileDialog1.FileName;
+                EnemyModelString.Text = this.openFileDialog1.SafeFileName;
+            }
+        }
+
+        private void dModellImportierenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Text = "RALTEREL - Tools -> Heros";
+            ToolsHeros.Visible = true;
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+        }
+
+        private void chooseFolderHero_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.FileName = "*.mdl";
+            openFileDialog1.Filter = "MDL-Files (*.mdl)|*.mdl";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                int index = test.projectData.HeroChosen;
+                test.projectData.HeroesActors[index].heroAnimation_Std_Model = this.openFileDialog1.FileName;
+                heroModelChoosen.Text = this.openFileDialog1.SafeFileName;
+            }
+        }
+
+        private void windCheck_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void groupBox1_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        #region Skills&Spells
+        private void skill_Click(object sender, EventArgs e)
+        {
+
+            skill_TEARTH.Visible = true;
+            skill_TFIRE.Visible = true;
+            skill_TWATER.Visible = true;
+            skill_TWIND.Visible = true;
+            // Skill_Panel and skill_Panel are distinct identifiers. Only the lower-case one is
+            // brought to the front.
+            Skill_Panel.Visible = true;
+            skill_Panel.BringToFront();
+
+
+
+
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+            ToolsHeros.Visible = false;
+            weaponsPanel.Visible = false;
+
+
+        }
+        #region Variables 
+
+        private int TypeOfSkill;
+        #endregion
+        #region WriteSkillToListbox
+
+        private void WriteSkill_Click(object sender, EventArgs e)
+        {
+            skill_ListBox.Items.Add(skill_Name.Text);
+        }
+        #endregion
+        #region CreateSkill
+
+        private void createSkill_Click(object sender, EventArgs e)
+        {
+            skill_ListBox.Items.Add(skill_Name.Text);
+        }
+        #endregion
+        #region applyChanges
+
+        private void applySkill_Click(object sender, EventArgs e)
+        {
+            var index = skill_ListBox.SelectedIndex;
+            skill_Name.Text = skill_ListBox.SelectedItem.ToString();
+        }
+        #endregion
+        #region skillTypecheck
+        //TYPE
+        //TYPE
+        //TYPE
+        private void skill_TEARTH_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 1;
+        }
+
+        private void skill_TFIRE_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 2;
+        }
+
+        private void skill_TWIND_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 3;
+        }
+
+        private void skill_TWATER_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 4;
+        }
+
+        private void skill_WM_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 5;
+        }
+
+        private void skill_BM_CheckedChanged(object sender, EventArgs e)
+        {
+            TypeOfSkill = 6;
+        }
+        #endregion
+        #endregion
+
+        #region NPC_TOOL
+        private void npcToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+            ToolsHeros.Visible = false;
+            Skill_Panel.Visible = false;
+            weaponsPanel.Visible = false;
+            Item_Panel.Visible = false;
+            ShopTool.Visible = false;
+
+            NPCTool.Visible = true;
+        }
+
+        #region NPC
+
+        #region apply
+        private void ApplyNPC_Click(object sender, EventArgs e)
+        {
+            var index = NPC_ListBox.SelectedIndex;
+            npc_Name.Text = NPC_ListBox.SelectedItem.ToString();
+        }
+        #endregion
+        #region write
+
+        private void WriteNPC_Click(object sender, EventArgs e)
+        {
+
+        }
+        #endregion
+        #region create
+
+        private void createNPC_Click(object sender, EventArgs e)
+        {
+            NPC_ListBox.Items.Add(npc_Name.Text);
+        }
+
+        #endregion
+
+        #endregion
+        #region NPC_EventSaving
+
+        private void npceventinfo_TextChanged(object sender, EventArgs e)
+        {
+
+            // This runs on every keystroke, so each partial text is added as a separate combo
+            // entry.
+            bindingEventNPC.Items.Add(npceventinfo.Text);
+        }
+        #region BOOL
+
+        private void varNPCBool_CheckedChanged(object sender, EventArgs e)
+        {
+            if (varNPCBool.Checked)
+            {
+                varNPCBool.Checked = true;
+            }
+        }
+
+        private void BoolNPCBool_CheckedChanged(object sender, EventArgs e)
+        {
+            if (BoolNPCBool.Checked)
+            {
+                boollistNPC.Enabled = true;
+            }
+        }
+
+        /// <summary>
+        /// Two-way exclusion: the handler checks the other box and clears its partner, so both
+        /// boxes can never stay checked together.
+        /// </summary>
+        private void boolfalse_CheckedChanged(object sender, EventArgs e)
+        {
+            if (boolTrueNPC.Checked)
+            {
+                boolFalseNPC.Checked = false;
+            }
+        }
+
+        private void booltrue_CheckedChanged(object sender, EventArgs e)
+        {
+            if (boolFalseNPC.Checked)
+            {
+                boolTrueNPC.Checked = false;
+            }
+        }
+
+        private void boolComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BoolNPCBool.Checked = true;
+        }
+
+
+
+        #endregion
+        #region VAR
+
+        private void varList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            varNPCBool.Checked = true;
+        }
+
+        private void VarBoxOperator_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            varNPCBool.Checked = true;
+        }
+        #endregion
+        #region ANIMATION
+
+        private void neverdissapear_CheckedChanged(object sender, EventArgs e)
+        {
+            // Setting Checked to true inside its own CheckedChanged means the box can never be
+            // unchecked. A second event is raised only on the first change.
+            neverdissapear.Checked = true;
+            animationSpeedNPC.Enabled = false;
+        }
+
+        private void animationName_TextChanged(object sender, EventArgs e)
+        {
+            neverdissapear.Checked = true;
+        }
+        #endregion
+        #endregion
+
+        #endregion
+        #region Skillhelping
+        private bool skillEarth;
+        string heroSkill;
+
+        private bool checkedEarth;
+
+        private void skill_Panel_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+
+
+
+        private void button13_Click(object sender, EventArgs e)
+        {
+
+            var index = test.projectData.HeroChosen;
+
+            // The element type boxes are hidden before their Checked state is read. Hiding does
+            // not clear Checked, so the reads still work.
+            skill_TEARTH.Visible = false;
+            skill_TFIRE.Visible = false;
+            skill_TWATER.Visible = false;
+            skill_TWIND.Visible = false;
+            // Only the first checked type is used, in this order: EARTH, FIRE, WIND, WATER, WM,
+            // BM. If none is checked, heroSkill keeps its previous value, or stays null.
+            if (skill_TEARTH.Checked)
+            {
+                heroSkill = "1.";
+            }
+            else if (skill_TFIRE.Checked)
+            {
+                heroSkill = "2.";
+            }
+            else if (skill_TWIND.Checked)
+            {
+                heroSkill = "3.";
+            }
+            else if (skill_TWATER.Checked)
+            {
+                heroSkill = "4.";
+            }
+            else if (skill_WM.Checked)
+            {
+                heroSkill = "5.";
+            }
+            else if (skill_BM.Checked)
+            {
+                heroSkill = "6.";
+            }
+
+            // The skill is added to the project data even when no skill is selected in the combo
+            // box. The -1 checks only guard the list box row. If index is -1, the line itself
+            // throws before the check.
+            test.projectData.HeroesActors[index].skillList.Add(skill_IDBox.Text);
+            if (index != -1 && herochooseSkills.SelectedIndex != -1)
+            {
+                heroSkillListBox.Items.Add(heroSkill + herochooseSkills.Text);
+
+            }
+        }
+
+        private void heroaddskill_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void herochooseSkills_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void heroSkillListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void heroRemoveSkill_Click(object sender, EventArgs e)
+        {
+
+            var index = test.projectData.HeroChosen;
+
+            var selectedSkill = heroSkillListBox.SelectedIndex;
+
+            // Only the list box row is removed. The matching skillList entry in the project data
+            // stays.
+            if (index != -1 && selectedSkill != -1)
+            {
+                heroSkillListBox.Items.RemoveAt(selectedSkill);
+            }
+        }
+        #endregion
+
+        private void fähigkeitenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+            ToolsHeros.Visible = false;
+            weaponsPanel.Visible = false;
+            Item_Panel.Visible = false;
+            NPCTool.Visible = false;
+            ShopTool.Visible = false;
+
+
+            Skill_Panel.Visible = true;
+        }
+        #region Key Press
+
+        /// <summary>
+        /// Digits are swallowed, so this box accepts every character except digits.
+        /// </summary>
+        private void textbox2d_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (Char.IsNumber(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        #endregion
+        #endregion
+        #region Events
+            private void event_Create_Click(object sender, EventArgs e)
+            {
+                event_ListBox.Items.Add(event_Name.Text);
+            }
+
+        private void event_Write_Click(object sender, EventArgs e)
+        {
+            // The ID is the list position, so it shifts if entries above it are removed. With no
+            // selection it becomes "-1".
+            event_ID.Text = Convert.ToString(event_ListBox.SelectedIndex);
+            workCounter = workCounter + 1;
+            var index2 = event_ListBox.SelectedIndex;
+        }
+
+
+
+        #endregion
+
+        private void WriteScript_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void heroesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void chooseHero_Click_1(object sender, EventArgs e)
+        {
+            var index = test.projectData.HeroChosen;
+
+            openFileDialog1.FileName = "*.mdl";
+            openFileDialog1.Filter = "MDL-Files (*.mdl)|*.mdl";
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                test.projectData.HeroesActors[index].heroAnimation_Std_Model = this.openFileDialog1.FileName;
+                heroModelChoosen.Text = this.openFileDialog1.SafeFileName;
+            }
+        }
+
+        private void ApplyStdModel_Click(object sender, EventArgs e)
+        {
+            var index4 = enemyListBox.SelectedIndex;
+            test.projectData.Enemies[index4].enemyModel = EnemyModelString.Text;
+
+        }
+
+
+
+        private void ApplyStdModel_Click_1(object sender, EventArgs e)
+        {
+            var index = test.projectData.HeroChosen;
+            test.projectData.HeroesActors[index].heroAnimation_Std_Model = heroModelChoosen.Text;
+        }
+
+        private void enemiesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Text = "RALTEREL - Tools -> Enemies";
+            ToolsEnemies.Visible = true;
+            ToolsHeros.Visible = false;
+            projectProp.Visible = false;
+            NPCTool.Visible = false;
+            Item_Panel.Visible = false;
+            weaponsPanel.Visible = false;
+            Skill_Panel.Visible = false;
+            NPCTool.Visible = false;
+            ShopTool.Visible = false;
+            workCounter = workCounter + 1;
+        }
+
+        private void ResetEnemyValues_Click(object sender, EventArgs e)
+        {
+            nameEnemie.Clear();
+            // ResetText clears only the shown text, not Value. The stored numbers return on the
+            // next Apply.
+            expEnemy.ResetText();
+            enemyListBox.ResetText();
+            maxHPEnemie.ResetText();
+            defEnemie.ResetText();
+            mindEnemie.ResetText();
+            intEnemie.ResetText();
+            fireEnemie.ResetText();
+            windEnemie.ResetText();
+            earthEnemie.ResetText();
+            waterEnemie.ResetText();
+        }
+
+
+
+        private void actionEventsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Text = "RALTEREL - Events -> Action Events";
+            event_Panel.Visible = true;
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+            ToolsHeros.Visible = false;
+            weaponsPanel.Visible = false;
+            Item_Panel.Visible = false;
+            Skill_Panel.Visible = false;
+            NPCTool.Visible = false;
+            ShopTool.Visible = false;
+        }
+
+
+
+        private void boolManagementToolStripMenuItem_Click_2(object sender, EventArgs e)
+        {
+            string bool1;
+            int count;
+            int index = variableGlobalList.SelectedIndex;
+            bool1 = boolean1List.SelectedItem.ToString();
+            count = boolean1List.Items.Count;
+
+            // Adding is allowed while there are 1 to 16 entries. Because the Add comes after the
+            // check, one call at 16 still makes 17. An empty list can never get its first entry
+            // through here.
+            if (boolean1List.Items.Count > 0 && boolean1List.Items.Count <= 16)
+            {
+                boolean1List.Items.Add(bool1);
+                boolSlotList.Items.Add(bool1);
+
+                // button11 is disabled only when the count is exactly 16 after the Add.
+                if (boolean1List.Items.Count == 16)
+                {
+                    button11.Enabled = false;
+                    MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+
+
+            }
+
+        }
+
+        private void varManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+            string varName, varLabel, defineLine, defineEntry;
+            int index;
+            index = variableGlobalList.SelectedIndex;
+            varName = variableGlobalList.SelectedItem.ToString();
+            varLabel = "Var_" + varName;
+            defineLine = "#define Var_" + varName;
+            defineEntry = "\r\n" + defineLine;
+
+            // The limit here is strict: a variable is added only while Count is below 256.
+            if (variableGlobalList.Items.Count < 256)
+            {
+
+                mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
+                variableGlobalList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+                VarBoxOperator.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+                varListNPC.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+
+                slotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+            }
+            else
+            {
+                MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Once the limit is reached, button12 stays disabled. Nothing in this class
+                // enables it again.
+                button12.Enabled = false;
+            }
+        }
+
+
+
+
+
+        class BGMusic
+        {
+            public void PlayMusic(string Music)
+            {
+                ISoundEngine SoundE;
+                SoundE = new ISoundEngine();
+                musicBool = true;
+                // The second argument loops the track. A new engine is created on every call and
+                // not kept, so earlier tracks are not stopped.
+                SoundE.Play2D(Music, true);
+            }
+        }
+
+        private static void check_CbItems(ComboBox cb_Box, String path, String Pattern)
+        {
+            // The backslash after "^.*" escapes the following "." in the regex. The replacement
+            // keeps only the part between "/" and the extension. When a file name has no "/", the
+            // pattern does not match and the name is added unchanged.
+            var pattern = @"^.*\" + "./" + "(.+)" + Pattern;
+            // If the folder is missing, the combo box is simply left empty and no error is raised.
+            if (Directory.Exists(path)) //check if directory exists
+            {
+                DirectoryInfo dir = new DirectoryInfo(path);
+                // The search pattern is "*" + Pattern + "*", so with "*.ogg" it becomes "**.ogg*".
+                // This also picks up files like "x.ogg.bak". Subfolders are searched too.
+                foreach (System.IO.FileInfo fileOne in dir.GetFiles("*" + Pattern + "*", System.IO.SearchOption.AllDirectories))
+                {
+                    cb_Box.Items.Add(Regex.Replace(fileOne.Name.ToString(), pattern, "$1"));
+                }
+            }
+        }
+
+
+
+
+
+        #region Useless
+        private void eventCommand_Create_Click(object sender, EventArgs e)
+        {
+        }
+
+
+        private void tabPage1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button20_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void groupBox4_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void button12_Click_2(object sender, EventArgs e)
+        {
+        }
+
+
+
+
+
+
+
+
+
+        #endregion
+
+        private void button19_Click_2(object sender, EventArgs e)
+
+        {
+
+
+
+        }
+
+
+
+        private void item_ListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            var index = item_ListBox.SelectedIndex;
+            item_Name_Box.Text = item_ListBox.SelectedItem.ToString();
+
+        }
+
+        #region ItemManagement
+        private void compileItems_Click(object sender, EventArgs e)
+        {
+            // This value is used as the index into itemNameSettings and itemTypeSettings further
+            // down. It has to stay within those array bounds (0 to 4 and 0 to 2) for any item to
+            // be written.
+            int itemcount = 999;
+            item_ListBox.Items.Add(item_Name_Box.Text);
+
+
+
+            // Only indexes 0 to 4 exist in this array, and itemcount is set to 999 above, so the
+            // lookup below throws IndexOutOfRangeException before anything after it runs.
+            string[] itemNameSettings = { "", "ITEM_WEAPON_", "ITEM_ARMOR_ITEM_SHIELD_", "ITEM_SPECIAL_ITEM_SHIELD_" , "ITEM_"  };
+            string[] itemTypeSettings = { "", "ITEMTYPE_WEAPON", "ITEMTYPE_ARMOR" };
+            string[] itemMpSettings = { "", "0", "0" };
+            string[] itemHpSettings = { "", "0", "0" };
+            string writenContent = "//Itemlist";
+            string[] editContent;
+
+            //Specials
+            string itemType;
+            string itemResistStates = "";
+
+            //Standards
+            string itemName;
+            string itemInfo;
+            string itemMp;
+            string itemHp;
+            string itemUsage = "";
+
+            // Fields are joined with commas in this fixed order: STH flag, FIRE, WIND, WATER,
+            // EARTH, STR, DEF, MIND, INT. Anything that parses this text depends on that order.
+            // The booleans come out as "True" or "False".
+            string weaponBonus = "" + weapon_STH.Checked + "," + weapon_FIRE.Value + "," + weapon_WIND.Value + "," + weapon_WATER.Value + "," + weapon_EARTH.Value + "," + weapon_STR.Value + "," + weapon_DEF.Value + "," + weapon_MIND.Value + "," + weapon_INT.Value + "";
+            string armorBonus = "" + weapon_Armor.Checked + "";
+            // The trailing comma is part of the format. The Itemusecheck branch appends directly
+            // after it.
+            string itemSpecial = "" + item_Antidote.Checked + "," + item_Sleep.Checked + "," + item_Weak.Checked + "," + item_Blind.Checked + "," + item_Silence.Checked + ",";
+
+            ; //Normal Item
+
+            // IIC is read after the new name was added to item_ListBox, so it counts that item.
+            // The first item written gets suffix 1, not 0. For example, with 3 names already
+            // listed the new item gets "ITEMMP4".
+            int IIC = item_ListBox.Items.Count;
+
+            itemName = item_Name_Box.Text;
+            itemInfo = item_Information_Box.Text;
+
+            #region mp_Hp_chek
+            // Zero and negative effects both become "0", so a negative item_mp_Effect never
+            // reaches the line that holds itemMp. The writeItems call for ITEMMP further down
+            // still uses the raw control value.
+            if (item_mp_Effect.Value > 0)
+            {
+                itemMp = "" + item_mp_Effect.Value.ToString() + "";
+            }
+            else
+            {
+                itemMp = "0";
+            }
+            #endregion
+
+            #region mp_Hp_check
+            // Same clamp as for MP. Values of zero or below are written as "0" only in the itemHp
+            // line text.
+            if (item_hp_Effect.Value > 0)
+            {
+                itemHp = "" + item_hp_Effect.Value.ToString() + "";
+            }
+            else
+            {
+                itemHp = "0";
+            }
+            #endregion
+
+            #region Itemtype
+            // The item type code is "2" when item_Party is checked and "1" otherwise.
+            if (item_Party.Checked)
+            {
+                itemType = "2";
+            }
+            else
+            {
+                itemType = "1";
+            }
+            #endregion
+
+            #region Itemusecheck
+            // Status-cure flags take precedence. If any one of them is checked, the weapon, armor
+            // and shield flags are ignored.
+            if (item_Sleep.Checked || item_Blind.Checked || item_Silence.Checked || item_Weak.Checked || item_Antidote.Checked)
+            {
+                itemResistStates = itemSpecial;
+                itemResistStates += "bla";
+
+
+                itemUsage = "" + itemResistStates + "";
+            }
+            else
+            {
+
+                // These three checks are not exclusive. When more than one is ticked, the last
+                // match wins: Shield overrides Armor, and Armor overrides Weapon.
+                if (weapon_Weapon.Checked)
+                {
+                    itemResistStates = weaponBonus;
+                    itemUsage = "" + itemResistStates + "" ;
+                }
+
+                if (weapon_Armor.Checked)
+                {
+                    itemResistStates = armorBonus;
+                    itemUsage = "" + itemResistStates + "" ;
+                }
+                // A shield combines both bonus strings, weapon first and then armor, separated by
+                // a comma.
+                if (weapon_Shield.Checked)
+                {
+                    itemUsage = weaponBonus + "," + armorBonus + "";
+                }
+            }
+            #endregion
+
+
+            editContent = File.ReadAllLines("resources/ItemC/Items.c");//string
+            itemFile.textWriter1p("Items.c", "//Itemlist", "SCENE* Save_Items()" + "\r\n{ //Itemsave");
+            // itemNameSettings[itemcount] is evaluated before writeItems is called. With itemcount
+            // at 999 this throws, so nothing from here on in the method is reached.
+            itemFile.writeItems(itemNameSettings[itemcount] + "" + IIC, item_Name_Box.Text);
+            itemFile.writeItems("" + itemTypeSettings[itemcount] + "", "" + itemType + "");
+            itemFile.writeItems("ITEMMP" + "" + IIC, item_mp_Effect.Value.ToString());
+            itemFile.writeItems("ITEMHP" + "" + IIC, item_hp_Effect.Value.ToString());
+
+            itemFile.textWriter2p("Items.c", "", "\"" + item_Information_Box.Text + "\";" + itemUsage + "\r\n\r\n//mardtest");
+            itemFile.textWriter2p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + weaponBonus + ";" + item_Information_Box.Text + ";" + itemUsage + "\r\n\"");
+
+            //Dynamic Item Management
+            if (item_Party.Checked)
+            {
+                editContent = File.ReadAllLines("resources/ItemC/Items.c");
+                // Both branches write the same item line. The only differences are the space after
+                // "\r\n" and the extra TARGET entry in the non-party branch.
+                itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");//1
+                itemFile.writeItems("ITEM_MALUS" + IIC, "Target");
+                itemFile.writeItems("ITEM_BASE" + IIC, item_Name_Box.Text);
+            }
+            else
+            {
+
+                itemFile.writeItems("TARGET", "1");
+
+                itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n" + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");
+                itemFile.writeItems("ITEM_MALUS" + IIC, "Target");
+                itemFile.writeItems("ITEM_BASE" + IIC, item_Name_Box.Text);
+
+            }
+            // The stored count is the list box count after this item was added, so it matches IIC.
+            itemFile.writeItems("ITEM_AMOUNT", Convert.ToString(item_ListBox.Items.Count));
+        }
+
+
+
+        #endregion
+        #region ShopTool
+        private void shopsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShopTool.Visible = true;
+            projectProp.Visible = false;
+            ToolsEnemies.Visible = false;
+            ToolsHeros.Visible = false;
+            weaponsPanel.Visible = false;
+            Item_Panel.Visible = false;
+            Skill_Panel.Visible = false;
+            NPCTool.Visible = false;
+
+
+        }
+
+        private void button20_Click_2(object sender, EventArgs e)
+        {
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+            var index = shopList_Box.SelectedIndex;
+            string key = shopList_Box.SelectedItem.ToString();
+            shopName.Text = test.projectData.Shops[index].shopName;
+            shopwed.Text = test.projectData.Shops[index].shopWed;
+            itemListShop.SelectedItem = test.projectData.Shops[index].itemListShop;
+
+            // Rows are appended without clearing includedItems first, so loading the same shop
+            // twice lists its items twice.
+            for (int i = 0; test.projectData.Shops[index].getLength() > i; i++)
+            {
+                includedItems.Items.Add(test.projectData.Shops[index].includedList[i]);
+            }
+        }
+        #region Comofortfunctions
+
+        private string itemarg = "";
+
+        void shopMod_Btn(object sender, EventArgs e)
+        {
+            var index = shopList_Box.SelectedIndex;
+            test.projectData.Shops[index].shopName = shopName.Text;
+            int tempInt = test.projectData.Shops[index].getLength();
+            for (int i = 0; i < tempInt; i++)
+            {
+                // itemarg is a field and is never reset, so each call appends to the previous
+                // result. Entries are separated by " ; ", with a leading separator as well.
+                itemarg = itemarg + " ; " + test.projectData.Shops[index].includedList[i];
+            }
+        }
+
+        private void addButton(object sender, EventArgs e)
+        {
+            var index = shopList_Box.SelectedIndex;
+            // The combo box index is stored in the shop, while the list box shows its text. The
+            // two only stay in sync as long as the combo box order does not change.
+            test.projectData.Shops[index].AddItem(itemListShop.SelectedIndex);
+            includedItems.Items.Add(itemListShop.Text);
+        }
+
+
+
+        #endregion
+        private void button17_Click(object sender, EventArgs e)
+        {
+            // This local hides the form's wed field inside this method.
+            var wed = shopList_Box.SelectedIndex;
+            shopwed.Text = shopList_Box.SelectedItem.ToString();
+            shopList_Box.Items.Add(shopName.Text);
+
+        }
+        #endregion
+
+        #region Ingame-Shopsystem
+
+
+        //Details to cover: Slotamount (and how much it's going to be, where are the statics written etc)
+
+
+
+
+        #endregion
+        #region ItemHandling
+
+        #endregion
+    }
+}
