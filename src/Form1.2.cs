@@ -253,6 +253,15 @@ namespace DalviNia
                 enemyListBox.Items.Clear();
                 event_ListBox.Items.Clear();
                 NPC_ListBox.Items.Clear();
+                herochooseSkills.Items.Clear();
+                itemListShop.Items.Clear();
+                introEvent.Items.Clear();
+                bindingEventNPC.Items.Clear();
+                bindingEventNPC.Items.Add("No Binding Event");
+                boollistNPC.Items.Clear();
+                varListNPC.Items.Clear();
+                doWhile.chooseBool.Items.Clear();
+                doWhile.varChoose.Items.Clear();
 
                 // The item, skill and equipment boxes are filled up to the saved counter IDs, not
                 // the list counts. A counter larger than its list throws.
@@ -261,6 +270,7 @@ namespace DalviNia
                     for (int g = 0; g < itemCounterID; g++)
                     {
                         this.item_ListBox.Items.Add(itemList[g].name);
+                        this.itemListShop.Items.Add(itemList[g].name);
                     }
                 }
                 if (skillCounterID != 0)
@@ -268,6 +278,7 @@ namespace DalviNia
                     for (int g = 0; g < skillCounterID; g++)
                     {
                         this.skill_ListBox.Items.Add(skillList[g].name);
+                        this.herochooseSkills.Items.Add(skillList[g].name);
                     }
                 }
                 if (equipCounterID != 0)
@@ -291,6 +302,8 @@ namespace DalviNia
                 for (int u = 0; u < eventList.Count; u++)
                 {
                     this.event_ListBox.Items.Add(eventList[u].name);
+                    this.bindingEventNPC.Items.Add(eventList[u].name);
+                    this.introEvent.Items.Add(eventList[u].name);
                 }
                 for (int u = 0; u < npcList.Count; u++)
                 {
@@ -308,6 +321,8 @@ namespace DalviNia
                     foreach (string item in booleanList.allBooleans)
                     {
                         Bool_Management.BoolBox.Items.Add(item);
+                        boollistNPC.Items.Add(item.Split(' ')[0]);
+                        doWhile.chooseBool.Items.Add(item.Split(' ')[0]);
 
                         if (item.Contains("True"))
                             Bool_Management.listBox1.Items.Add("True");
@@ -325,6 +340,8 @@ namespace DalviNia
                     foreach (string item in varList.allVars)
                     {
                         VarManagement.VarBox.Items.Add(item);
+                        varListNPC.Items.Add(item);
+                        doWhile.varChoose.Items.Add(item);
                     }
                     foreach (decimal item in varList.allValues)
                     {
@@ -563,11 +580,6 @@ namespace DalviNia
 
         }
 
-        private void button11_Click(object sender, EventArgs e)
-        {
-
-
-        }
 
         private void projectAA_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -606,7 +618,7 @@ namespace DalviNia
             SoundPlayer player = new SoundPlayer("Music//" + Form2.listBox7.SelectedItem);
             player.Stop();
             Process oProcess = new Process();
-            oProcess.StartInfo.FileName = "C:\\Program Files (x86)\\GStudio8\\acknex.exe";
+            oProcess.StartInfo.FileName = acknex;
             oProcess.StartInfo.Arguments = "JRPG_Template.c";
             oProcess.Start();
 

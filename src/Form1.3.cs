@@ -614,13 +614,13 @@ namespace DalviNia
             {
                 pathSave = openFileDialog1.FileName;
                 acknex = pathSave;
+                PATH_OF_ACKNEX = Path.GetDirectoryName(acknex);
+                configFile_Read();
+                savePathOfWEDExe();
+                savePathOfMEDExeNow();
             }
         }
 
-        private void runGameToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-
-        }
 
         /// <summary>
         /// Checking one-hand also checks the weapon box. That box's handler then clears the other
@@ -759,10 +759,15 @@ namespace DalviNia
                 {
                     eventEditor.ActionEditor_ListBox.Items.Add(command);
                 }
+                // An empty last row is selected, so a command can be put there also for an event
+                // without commands.
+                eventEditor.ActionEditor_ListBox.Items.Add("");
+                eventEditor.ActionEditor_ListBox.SelectedIndex = eventEditor.ActionEditor_ListBox.Items.Count - 1;
                 // The editor is only made visible the first time. Later double-clicks only refill
                 // its list.
                 if (eventOn == false)
                 {
+                    eventEditor.VisibleChanged += eventEditor_VisibleChanged;
                     eventEditor.Visible = true;
                     eventOn = true;
                 }
@@ -789,6 +794,8 @@ namespace DalviNia
             eventCounterID++;
             eventList.Add(new Events(event_Name.Text, event_Info.Text, eventCounterID));
             event_ListBox.Items.Add(event_Name.Text);
+            bindingEventNPC.Items.Add(event_Name.Text);
+            introEvent.Items.Add(event_Name.Text);
             if (eventList[eventCounterID - 1].id < 10)
             {
                 event_ID.Text = "event_00" + eventCounterID;

@@ -1,6 +1,6 @@
 namespace DalviNia
 {
-    partial class Form1
+    public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
         /// Rebuilds customNPCs.c, customEntities.c and customTouchEvent.c from npcList. Everything
@@ -42,6 +42,14 @@ namespace DalviNia
             catch (System.IO.IOException ex)
             {
                 System.Console.WriteLine(ex.Message);
+            }
+
+            // Each event becomes a function named by its fullID, so the calls below resolve.
+            for (int ev = 0; ev < eventList.Count; ev++)
+            {
+                itemFile.Append("customNPCs.c", "function " + eventList[ev].fullID + "()\r\n{\r\n");
+                writeEventNPCScriptToFile(ev);
+                itemFile.Append("customNPCs.c", "}\r\n");
             }
 
             // @if holds the generated removal line for the current NPC. helpstring is declared
@@ -116,10 +124,9 @@ namespace DalviNia
                         // Generated event names are 1-based and zero-padded: list index 0 becomes
                         // event_001, and index 4 becomes event_005.
                         int testint2 = testint + 1;
-                        // The padding width depends on the index. Index 10 gives event_0011
-                        // through the first branch, and index 11 gives event_012 through the
-                        // second.
-                        if (testint < 11)
+                        // The padding width follows the event's number, as its fullID does:
+                        // event_009, then event_010.
+                        if (testint < 9)
                             itemFile.Append("customNPCs.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n");
                         else
                             itemFile.Append("customNPCs.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n");
@@ -147,7 +154,7 @@ namespace DalviNia
                         // The closing braces of func_<name> are appended only together with the
                         // event call. After the event finishes, the generated function waits and
                         // then returns.
-                        if (testint < 11)
+                        if (testint < 9)
                             itemFile.Append("customTouchEvent.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
                         else
                             itemFile.Append("customTouchEvent.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");

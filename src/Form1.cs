@@ -512,6 +512,8 @@ namespace DalviNia
         {
 
             InitializeComponent();
+            Bool_Management.addBool.Click += new EventHandler(boolManagementToolStripMenuItem_Click_2);
+            VarManagement.addVar.Click += new EventHandler(varManagementToolStripMenuItem_Click_1);
             
             // The returned contents are held only in locals and are not used after the
             // constructor. Each call still requires its file to be readable at startup.
@@ -577,6 +579,15 @@ namespace DalviNia
         #endregion
         #region Sorters
         List<Item> itemList = new List<Item>();
+        List<Heros> heroesList = new List<Heros>();
+        List<Enemies> enemiesList = new List<Enemies>();
+        List<Events> eventList = new List<Events>();
+        List<Skills> skillList = new List<Skills>();
+        List<Equip> equipList = new List<Equip>();
+        List<NPC> npcList = new List<NPC>();
+        List<Shop> shopList = new List<Shop>();
+        BoolManagement booleanList = new BoolManagement();
+        VarList varList = new VarList();
         #endregion
         #region Heroes
         //Heroes
@@ -627,10 +638,100 @@ namespace DalviNia
 
         string wed = "";
         string med = "";
+        string acknex = "";
+        string PATH_OF_ACKNEX = "";
+        int selectedEnemy;
+        public static bool eventOn;
+        public static ActionEditor eventEditor = new ActionEditor();
+        public static DoWhile doWhile = new DoWhile();
+        Bool_Management Bool_Management = new Bool_Management();
+        VarManagement VarManagement = new VarManagement();
         #endregion
 
+        /// <summary>
+        /// Fills blogObject from the same fields that loadMenu_Click restores.
+        /// </summary>
         public void saveData()
         {
+            blogObject.saveAcknex = acknex;
+            blogObject.saveWED = wed;
+            blogObject.saveMED = med;
+            blogObject.itemListSave = itemList;
+            blogObject.itemIDSave = itemCounterID;
+            blogObject.skillListSave = skillList;
+            blogObject.skillsIDSave = skillCounterID;
+            blogObject.AnimationSave = Animation;
+            blogObject.eventCommandSaves = eventCommands;
+            blogObject.herosSave = heroesList;
+            blogObject.enemiesSave = enemiesList;
+            blogObject.eventsSave = eventList;
+            blogObject.booleansSave = booleanList;
+            blogObject.varSave = varList;
+            blogObject.npcsSave = npcList;
+            blogObject.shopSave = shopList;
+            blogObject.EquipSave = equipList;
+            blogObject.equipIDSave = equipCounterID;
+            blogObject.eventIDSave = eventCounterID;
+        }
+
+        private void saveProjectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                saveData();
+                SerializeBlogToXML(blogObject, saveFileDialog1.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Replaces, in file, the first line that begins with search by line; every other line
+        /// stays as it was.
+        /// </summary>
+        private void searchAndPaste(TextDatei textFile, string file, string search, string line)
+        {
+            string content = textFile.ReadFile(file);
+            string newLine = content.Contains("\r\n") ? "\r\n" : "\n";
+            string[] lines = content.Split(new string[] { newLine }, StringSplitOptions.None);
+            for (int i = 0; i < lines.Length; i++)
+            {
+                string text = lines[i].TrimStart();
+                if (text.StartsWith(search))
+                {
+                    lines[i] = lines[i].Substring(0, lines[i].Length - text.Length) + line;
+                    break;
+                }
+            }
+            File.WriteAllText(file, string.Join(newLine, lines));
+        }
+
+        private void writeHeroesInCombo()
+        {
+            for (int i = 0; i < heroesList.Count; i++)
+                heroList.Items[i] = heroesList[i].name;
+        }
+
+        private void writeEnemiesInCombo()
+        {
+            for (int i = 0; i < enemiesList.Count; i++)
+                enemyListBox.Items[i] = enemiesList[i].name;
+        }
+
+        /// <summary>
+        /// When the event editor is hidden, its rows go back into the event it showed; a last
+        /// empty row is only there to be selected.
+        /// </summary>
+        private void eventEditor_VisibleChanged(object sender, EventArgs e)
+        {
+            if (eventEditor.Visible)
+                return;
+            eventEditor.VisibleChanged -= eventEditor_VisibleChanged;
+            List<string> commands = eventList[selectedActionEvent].eventCommands;
+            commands.Clear();
+            foreach (object row in eventEditor.ActionEditor_ListBox.Items)
+                commands.Add(row.ToString());
+            if (commands.Count > 0 && commands[commands.Count - 1] == "")
+                commands.RemoveAt(commands.Count - 1);
+            eventOn = false;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -698,15 +799,6 @@ namespace DalviNia
         #region HeroActions
             #region CreateHero
 
-        private void CreateHero_Click(object sender, EventArgs e)
-        {
-            heroList.Items.Add(nameHero.Text);
-            // The selection is set to the new last row. howManyHeros starts at -1, so after the
-            // first hero it is 0, matching that row's index.
-            selectedHero = heroList.Items.Count - 1;
-            howManyHeros++;
-            saveData();
-        }
 
             #endregion
 
@@ -743,6 +835,7 @@ namespace DalviNia
             #region CreateEnemy
         private void enemyCreate_Click(object sender, EventArgs e)
         {
+            enemiesList.Add(new Enemies(maxHPEnemie.Value, maxHPEnemie.Value, enemyPhysic.Value, defEnemie.Value, intEnemie.Value, mindEnemie.Value, 0, fireEnemie.Value, waterEnemie.Value, windEnemie.Value, earthEnemie.Value, expEnemy.Value, 0, nameEnemie.Text, EnemyModelString.Text, "", "", "", new List<string>()));
             enemyListBox.Items.Add(nameEnemie.Text);
             // Starts at -1, so after the first enemy it equals the index of the last row.
             howManyEnemies++;
@@ -755,19 +848,17 @@ namespace DalviNia
         {
             // Same rule as for heroes: a selection is required and the index has to be below 100.
             int index = enemyListBox.SelectedIndex;
-                enemyName[index] = nameEnemie.Text;
-                // The stored level is the experience value divided by 10, so 250 experience gives
-                // level 25.
-                enemyLvl[index] = (decimal)expEnemy.Value / 10;
-                enemymaxHP[index] = maxHPEnemie.Value;
-                enemyDEF[index] = defEnemie.Value;
-                enemyGST[index] = mindEnemie.Value;
-                enemyINT[index] = intEnemie.Value;
-                enemyFire[index] = fireEnemie.Value;
-                enemyEarth[index] = earthEnemie.Value;
-                enemyWater[index] = waterEnemie.Value;
-                enemyWind[index] = windEnemie.Value;
-                enemySTR[index] = physicalEnemy.Value;
+                enemiesList[index].name = nameEnemie.Text;
+                enemiesList[index].cur_EXP = expEnemy.Value;
+                enemiesList[index].max_HP = maxHPEnemie.Value;
+                enemiesList[index].DEF = defEnemie.Value;
+                enemiesList[index].GST = mindEnemie.Value;
+                enemiesList[index].INT = intEnemie.Value;
+                enemiesList[index].FIRE = fireEnemie.Value;
+                enemiesList[index].EARTH = earthEnemie.Value;
+                enemiesList[index].WATER = waterEnemie.Value;
+                enemiesList[index].WIND = windEnemie.Value;
+                enemiesList[index].STR = enemyPhysic.Value;
 
                 writeEnemiesInCombo();
         }
@@ -780,86 +871,14 @@ namespace DalviNia
         }
         #region ChooseEnemyModel
 
-        private void chooseEnemieModel_Click(object sender, EventArgs e)
-        {
-            openFileDialog1.FileName = "*.mdl";
-            openFileDialog1.Filter = "RALTEREL-Files (*.mdl)|*.mdl";
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
-            {
-                int index = test.projectData.EnemieChosen;
-                test.projectData.Enemies[index].enemyModel = this.openFileDialog1.FileName;
-                EnemyModelString.Text = this.openFileDialog1.SafeFileName;
-            }
-        }
         #endregion
 
     #region BOOL
 
-        private void boolManagementToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            string bool1;
-            int count;
-            // This index is read but not used in this method.
-            int index = variableGlobalList.SelectedIndex;
-            bool1 = boolean1List.SelectedItem.ToString();
-            count = boolean1List.Items.Count;
-
-            if (boolean1List.Items.Count > 0)
-            {
-                boolean1List.Items.Add(bool1);
-                // The warning is only shown, and it comes after the Add. Nothing stops the list
-                // from growing past 16.
-                if (boolean1List.Items.Count >= 16)
-                {
-                    MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-                var serializer = new XmlSerializer(typeof(BoolManagement));
-                BoolManagement Bool = new BoolManagement();
-                // FileMode.Append adds a whole new XML document to the end of the file on every
-                // call. The file then holds several root elements.
-                var fileStream = new FileStream("booleans.xml", FileMode.Append);
-                Bool.Bools.Add(new Bool1 { bool1 = boolean1List.SelectedItem.ToString() });
-
-                serializer.Serialize(fileStream, Bool);
-
-                fileStream.Close();
-            }
-        }
 
             #endregion
         #region Event_Management
 
-        private void varManagementToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-
-            string varName, varLabel, defineLine, defineEntry;
-            int index;
-            index = variableGlobalList.SelectedIndex;
-            varName = variableGlobalList.SelectedItem.ToString();
-            varLabel = "Var_" + varName;
-            defineLine = "#define Var_" + varName;
-            defineEntry = "\r\n" + defineLine;
-
-            // Adding is allowed while Count is at most 256. The _Click_1 version below stops at
-            // fewer than 256.
-            if (variableGlobalList.Items.Count <= 256)
-            {
-
-                mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
-
-            }
-            else if (variableGlobalList.Items.Count > 256)
-            {
-                MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            // These four Adds run in every case, including after the limit message. Each one
-            // re-reads SelectedItem, which still points at the original entry.
-            variableGlobalList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-            VarBoxOperator.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-            slotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-            boolSlotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-
-        }
             #endregion
         #region RessourcenManager
 
@@ -878,21 +897,7 @@ namespace DalviNia
 
             }
 
-            private void button7_Click(object sender, EventArgs e)
-            {
-                currentActionEvent().actions.Add(new EventShowString(EventShowString.TypeOfCommand.Async, "testing"));
-                updateTimeline();
-                CurrentTimeline();
-            }
 
-            private void button9_Click(object sender, EventArgs e)
-            {
-                if (updateG.Checked)
-                {
-                    timeline.Refresh();
-                }
-                else timeline.Show();
-            }
 
             private void maskedTextBox6_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
             {
@@ -906,11 +911,13 @@ namespace DalviNia
 
             private void gegenständeToolStripMenuItem_Click(object sender, EventArgs e)
             {
+                ToolsItems.Visible = true;
 
             }
 
             private void boolManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
             {
+                Bool_Management.Visible = true;
 
             }
 
@@ -976,23 +983,15 @@ namespace DalviNia
 
             }
 
-            private void demDesignerToolStripMenuItem_Click(object sender, EventArgs e)
-            {
-                Text = "RALTEREL - Tools -> Heros";
-
-                projectProp.Visible = false;
-                ToolsEnemies.Visible = false;
-                Design2DMap.Visible = true;
-            }
 
             #endregion  
         #region Item Simulation      
         private void itemEdit(object sender, EventArgs e)
         {
-            itemComboBox.Items.Add(itemTextBox_Name.Text);
+            itemListShop.Items.Add(item_Name_Box.Text);
             Item itm = new Item();
-            itm.itemInfo = itemTextBox_Information.Text;
-            itemTextBox_Name.Clear();
+            itm.information = item_Information_Box.Text;
+            item_Name_Box.Clear();
 
 
         } //Add Button
@@ -1000,9 +999,9 @@ namespace DalviNia
 
         private void itemEditApply(object sender, EventArgs e)
         {
-            int index = itemListBox.SelectedIndex;
-            itemTextBox_Name.Text = itemListBox.SelectedItem.ToString();
-            itemTextBox_Information.Text = itemList[index].itemInfo;
+            int index = item_ListBox.SelectedIndex;
+            item_Name_Box.Text = item_ListBox.SelectedItem.ToString();
+            item_Information_Box.Text = itemList[index].information;
         }
 
         private void button15_Click(object sender, EventArgs e)
@@ -1011,10 +1010,6 @@ namespace DalviNia
         }
         #endregion
         #region Equipment
-        private void button21_Click(object sender, EventArgs e)
-        {
-            equipComboBox.Items.Add(weapon_Name.Text);
-        }
 
         private void button19_Click(object sender, EventArgs e)
         {
@@ -1041,19 +1036,21 @@ namespace DalviNia
         private void button19_Click_1(object sender, EventArgs e)
         {
             var index = enemyListBox.SelectedIndex;
-            test.projectData.EnemieChosen = index;
+            if (index < 0)
+                return;
+            selectedEnemy = index;
             nameEnemie.Text = enemyListBox.SelectedItem.ToString();
-            // The reverse direction writes enemyLvl back into expEnemy without multiplying by 10.
-            // An enemy applied with 250 experience reloads as 25.
-            expEnemy.Value = (decimal) enemyLvl[index];
-            maxHPEnemie.Value = (decimal) enemymaxHP[index];
-            defEnemie.Value = (decimal) enemyDEF[index];
-            mindEnemie.Value = (decimal) enemyGST[index];
-            intEnemie.Value = (decimal) enemyINT[index];
-            fireEnemie.Value = (decimal) enemyFire[index];
-            earthEnemie.Value = (decimal) enemyEarth[index];
-            waterEnemie.Value = (decimal) enemyWater[index];
-            windEnemie.Value = (decimal) enemyWind[index];
+            expEnemy.Value = enemiesList[index].cur_EXP;
+            enemyPhysic.Value = enemiesList[index].STR;
+            EnemyModelString.Text = enemiesList[index].enemymodel;
+            maxHPEnemie.Value = (decimal) enemiesList[index].max_HP;
+            defEnemie.Value = (decimal) enemiesList[index].DEF;
+            mindEnemie.Value = (decimal) enemiesList[index].GST;
+            intEnemie.Value = (decimal) enemiesList[index].INT;
+            fireEnemie.Value = (decimal) enemiesList[index].FIRE;
+            earthEnemie.Value = (decimal) enemiesList[index].EARTH;
+            waterEnemie.Value = (decimal) enemiesList[index].WATER;
+            windEnemie.Value = (decimal) enemiesList[index].WIND;
         }
 
         private void button20_Click(object sender, EventArgs e)
@@ -1067,10 +1064,6 @@ namespace DalviNia
 
         }
 
-        private void runGameToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-
-        }
 
         private void button18_Click(object sender, EventArgs e)
         {
@@ -1148,8 +1141,8 @@ namespace DalviNia
             {
                 // The enemy index and enemy model field are used here, so picking a model from the
                 // hero screen changes the chosen enemy.
-                int index = test.projectData.EnemieChosen;
-                test.projectData.Enemies[index].enemyModel = this.openFileDialog1.FileName;
+                int index = enemyListBox.SelectedIndex;
+                enemiesList[index].enemymodel = this.openFileDialog1.FileName;
                 EnemyModelString.Text = this.openFileDialog1.SafeFileName;
             }
         }
@@ -1168,8 +1161,8 @@ namespace DalviNia
             openFileDialog1.Filter = "MDL-Files (*.mdl)|*.mdl";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                int index = test.projectData.HeroChosen;
-                test.projectData.HeroesActors[index].heroAnimation_Std_Model = this.openFileDialog1.FileName;
+                int index = heroList.SelectedIndex;
+                heroesList[index].playermodel = this.openFileDialog1.FileName;
                 heroModelChoosen.Text = this.openFileDialog1.SafeFileName;
             }
         }
@@ -1191,9 +1184,9 @@ namespace DalviNia
             skill_TFIRE.Visible = true;
             skill_TWATER.Visible = true;
             skill_TWIND.Visible = true;
-            // Skill_Panel and skill_Panel are distinct identifiers. Only the lower-case one is
+            // skill_Panel and skill_Panel are distinct identifiers. Only the lower-case one is
             // brought to the front.
-            Skill_Panel.Visible = true;
+            skill_Panel.Visible = true;
             skill_Panel.BringToFront();
 
 
@@ -1202,7 +1195,7 @@ namespace DalviNia
             projectProp.Visible = false;
             ToolsEnemies.Visible = false;
             ToolsHeros.Visible = false;
-            weaponsPanel.Visible = false;
+            equip_Panel.Visible = false;
 
 
         }
@@ -1212,16 +1205,17 @@ namespace DalviNia
         #endregion
         #region WriteSkillToListbox
 
-        private void WriteSkill_Click(object sender, EventArgs e)
-        {
-            skill_ListBox.Items.Add(skill_Name.Text);
-        }
         #endregion
         #region CreateSkill
 
         private void createSkill_Click(object sender, EventArgs e)
         {
+            skillCounterID++;
+            skillList.Add(new Skills(skill_Name.Text, skill_Info.Text, skill_HP_Effect.Value, skill_MP.Value, skill_Physical.Value, skill_Fire.Value, skill_Water.Value, skill_Wind.Value, skill_Earth.Value, skill_lvl.Value, skill_Animation.Value, skill_TFIRE.Checked, skill_TWATER.Checked, skill_TWIND.Checked, skill_TEARTH.Checked, skill_WM.Checked, skill_BM.Checked, skill_Poison.Checked, skill_Blind.Checked, skill_Sleep.Checked, skill_Weak.Checked, skill_Silence.Checked, skill_Partycast.Checked, skillCounterID));
             skill_ListBox.Items.Add(skill_Name.Text);
+            herochooseSkills.Items.Add(skill_Name.Text);
+            // Selecting the new skill sets its fullID and fills the editor from it.
+            skill_ListBox.SelectedIndex = skillCounterID - 1;
         }
         #endregion
         #region applyChanges
@@ -1229,42 +1223,44 @@ namespace DalviNia
         private void applySkill_Click(object sender, EventArgs e)
         {
             var index = skill_ListBox.SelectedIndex;
-            skill_Name.Text = skill_ListBox.SelectedItem.ToString();
+            if (index < 0)
+                return;
+            Skills skill = skillList[index];
+            skill.name = skill_Name.Text;
+            skill.information = skill_Info.Text;
+            skill.hp_Effect = skill_HP_Effect.Value;
+            skill.mp_Consume = skill_MP.Value;
+            skill.physical_Effect = skill_Physical.Value;
+            skill.fire_Effect = skill_Fire.Value;
+            skill.water_Effect = skill_Water.Value;
+            skill.wind_Effect = skill_Wind.Value;
+            skill.earth_Effect = skill_Earth.Value;
+            skill.lvl = skill_lvl.Value;
+            skill.animation = skill_Animation.Value;
+            skill.FIRE = skill_TFIRE.Checked;
+            skill.WATER = skill_TWATER.Checked;
+            skill.WIND = skill_TWIND.Checked;
+            skill.EARTH = skill_TEARTH.Checked;
+            skill.whiteMagic = skill_WM.Checked;
+            skill.blackMagic = skill_BM.Checked;
+            skill.antidote = skill_Poison.Checked;
+            skill.eyedrops = skill_Blind.Checked;
+            skill.awakemaker = skill_Sleep.Checked;
+            skill.lifemaker = skill_Weak.Checked;
+            skill.desilence = skill_Silence.Checked;
+            skill.partycast = skill_Partycast.Checked;
+            skill_ListBox.Items[index] = skill_Name.Text;
         }
         #endregion
         #region skillTypecheck
         //TYPE
         //TYPE
         //TYPE
-        private void skill_TEARTH_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 1;
-        }
 
-        private void skill_TFIRE_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 2;
-        }
 
-        private void skill_TWIND_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 3;
-        }
 
-        private void skill_TWATER_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 4;
-        }
 
-        private void skill_WM_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 5;
-        }
 
-        private void skill_BM_CheckedChanged(object sender, EventArgs e)
-        {
-            TypeOfSkill = 6;
-        }
         #endregion
         #endregion
 
@@ -1274,9 +1270,9 @@ namespace DalviNia
             projectProp.Visible = false;
             ToolsEnemies.Visible = false;
             ToolsHeros.Visible = false;
-            Skill_Panel.Visible = false;
-            weaponsPanel.Visible = false;
-            Item_Panel.Visible = false;
+            skill_Panel.Visible = false;
+            equip_Panel.Visible = false;
+            ToolsItems.Visible = false;
             ShopTool.Visible = false;
 
             NPCTool.Visible = true;
@@ -1288,21 +1284,74 @@ namespace DalviNia
         private void ApplyNPC_Click(object sender, EventArgs e)
         {
             var index = NPC_ListBox.SelectedIndex;
-            npc_Name.Text = NPC_ListBox.SelectedItem.ToString();
+            writePanelIntoNPC(npcList[index]);
+            NPC_ListBox.Items[index] = npc_Name.Text;
         }
         #endregion
         #region write
 
-        private void WriteNPC_Click(object sender, EventArgs e)
-        {
-
-        }
         #endregion
         #region create
 
         private void createNPC_Click(object sender, EventArgs e)
         {
+            NPC npc = new NPC();
+            writePanelIntoNPC(npc);
+            npcList.Add(npc);
             NPC_ListBox.Items.Add(npc_Name.Text);
+        }
+
+        private void writePanelIntoNPC(NPC npc)
+        {
+            npc.name = npc_Name.Text;
+            npc.npcsBindingEvent = bindingEventNPC.Text;
+            npc.neverDisappear = neverdissapear.Checked;
+            npc.activateOnTouch = activateOnTouch.Checked;
+            npc.whichVariable = BoolNPCBool.Checked;
+            if (BoolNPCBool.Checked)
+            {
+                npc.variableName = boollistNPC.Text;
+                npc.varOperator = boolTrueNPC.Checked ? "True" : "False";
+            }
+            else
+            {
+                npc.variableName = varListNPC.Text;
+                npc.varOperator = varOperatorNPC.Text;
+            }
+            npc.variableValue = npcVarValue.Value;
+            npc.npcAnimation = AnimationNameNPC.Text;
+            npc.npcAnimationSpeed = animationSpeedNPC.Value;
+        }
+
+        /// <summary>
+        /// Shows the selected NPC. The condition boxes come first, since checking one of them
+        /// clears the never-disappear and on-touch boxes.
+        /// </summary>
+        private void NPC_ListBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (NPC_ListBox.SelectedIndex < 0)
+                return;
+            NPC npc = npcList[NPC_ListBox.SelectedIndex];
+            npc_Name.Text = npc.name;
+            bindingEventNPC.Text = npc.npcsBindingEvent;
+            BoolNPCBool.Checked = npc.whichVariable;
+            varNPCBool.Checked = !npc.whichVariable;
+            if (npc.whichVariable)
+            {
+                boollistNPC.Text = npc.variableName;
+                boolTrueNPC.Checked = npc.varOperator == "True";
+                boolFalseNPC.Checked = npc.varOperator == "False";
+            }
+            else
+            {
+                varListNPC.Text = npc.variableName;
+                varOperatorNPC.Text = npc.varOperator;
+            }
+            npcVarValue.Value = npc.variableValue;
+            neverdissapear.Checked = npc.neverDisappear;
+            activateOnTouch.Checked = npc.activateOnTouch;
+            AnimationNameNPC.Text = npc.npcAnimation;
+            animationSpeedNPC.Value = npc.npcAnimationSpeed;
         }
 
         #endregion
@@ -1319,21 +1368,7 @@ namespace DalviNia
         }
         #region BOOL
 
-        private void varNPCBool_CheckedChanged(object sender, EventArgs e)
-        {
-            if (varNPCBool.Checked)
-            {
-                varNPCBool.Checked = true;
-            }
-        }
 
-        private void BoolNPCBool_CheckedChanged(object sender, EventArgs e)
-        {
-            if (BoolNPCBool.Checked)
-            {
-                boollistNPC.Enabled = true;
-            }
-        }
 
         /// <summary>
         /// Two-way exclusion: the handler checks the other box and clears its partner, so both
@@ -1409,7 +1444,7 @@ namespace DalviNia
         private void button13_Click(object sender, EventArgs e)
         {
 
-            var index = test.projectData.HeroChosen;
+            var index = heroList.SelectedIndex;
 
             // The element type boxes are hidden before their Checked state is read. Hiding does
             // not clear Checked, so the reads still work.
@@ -1444,10 +1479,10 @@ namespace DalviNia
                 heroSkill = "6.";
             }
 
-            // The skill is added to the project data even when no skill is selected in the combo
+            // The skill is added to the hero even when no skill is selected in the combo
             // box. The -1 checks only guard the list box row. If index is -1, the line itself
             // throws before the check.
-            test.projectData.HeroesActors[index].skillList.Add(skill_IDBox.Text);
+            heroesList[index].skillsHero.Add(heroSkill + herochooseSkills.Text);
             if (index != -1 && herochooseSkills.SelectedIndex != -1)
             {
                 heroSkillListBox.Items.Add(heroSkill + herochooseSkills.Text);
@@ -1473,15 +1508,15 @@ namespace DalviNia
         private void heroRemoveSkill_Click(object sender, EventArgs e)
         {
 
-            var index = test.projectData.HeroChosen;
+            var index = heroList.SelectedIndex;
 
             var selectedSkill = heroSkillListBox.SelectedIndex;
 
-            // Only the list box row is removed. The matching skillList entry in the project data
-            // stays.
+            // The row and the hero's matching skill are removed together.
             if (index != -1 && selectedSkill != -1)
             {
                 heroSkillListBox.Items.RemoveAt(selectedSkill);
+                heroesList[index].skillsHero.RemoveAt(selectedSkill);
             }
         }
         #endregion
@@ -1491,13 +1526,13 @@ namespace DalviNia
             projectProp.Visible = false;
             ToolsEnemies.Visible = false;
             ToolsHeros.Visible = false;
-            weaponsPanel.Visible = false;
-            Item_Panel.Visible = false;
+            equip_Panel.Visible = false;
+            ToolsItems.Visible = false;
             NPCTool.Visible = false;
             ShopTool.Visible = false;
 
 
-            Skill_Panel.Visible = true;
+            skill_Panel.Visible = true;
         }
         #region Key Press
 
@@ -1515,10 +1550,6 @@ namespace DalviNia
         #endregion
         #endregion
         #region Events
-            private void event_Create_Click(object sender, EventArgs e)
-            {
-                event_ListBox.Items.Add(event_Name.Text);
-            }
 
         private void event_Write_Click(object sender, EventArgs e)
         {
@@ -1544,14 +1575,14 @@ namespace DalviNia
 
         private void chooseHero_Click_1(object sender, EventArgs e)
         {
-            var index = test.projectData.HeroChosen;
+            var index = heroList.SelectedIndex;
 
             openFileDialog1.FileName = "*.mdl";
             openFileDialog1.Filter = "MDL-Files (*.mdl)|*.mdl";
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                test.projectData.HeroesActors[index].heroAnimation_Std_Model = this.openFileDialog1.FileName;
+                heroesList[index].playermodel = this.openFileDialog1.FileName;
                 heroModelChoosen.Text = this.openFileDialog1.SafeFileName;
             }
         }
@@ -1559,7 +1590,7 @@ namespace DalviNia
         private void ApplyStdModel_Click(object sender, EventArgs e)
         {
             var index4 = enemyListBox.SelectedIndex;
-            test.projectData.Enemies[index4].enemyModel = EnemyModelString.Text;
+            enemiesList[index4].enemymodel = EnemyModelString.Text;
 
         }
 
@@ -1567,8 +1598,8 @@ namespace DalviNia
 
         private void ApplyStdModel_Click_1(object sender, EventArgs e)
         {
-            var index = test.projectData.HeroChosen;
-            test.projectData.HeroesActors[index].heroAnimation_Std_Model = heroModelChoosen.Text;
+            var index = heroList.SelectedIndex;
+            heroesList[index].playermodel = heroModelChoosen.Text;
         }
 
         private void enemiesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1578,9 +1609,9 @@ namespace DalviNia
             ToolsHeros.Visible = false;
             projectProp.Visible = false;
             NPCTool.Visible = false;
-            Item_Panel.Visible = false;
-            weaponsPanel.Visible = false;
-            Skill_Panel.Visible = false;
+            ToolsItems.Visible = false;
+            equip_Panel.Visible = false;
+            skill_Panel.Visible = false;
             NPCTool.Visible = false;
             ShopTool.Visible = false;
             workCounter = workCounter + 1;
@@ -1612,9 +1643,9 @@ namespace DalviNia
             projectProp.Visible = false;
             ToolsEnemies.Visible = false;
             ToolsHeros.Visible = false;
-            weaponsPanel.Visible = false;
-            Item_Panel.Visible = false;
-            Skill_Panel.Visible = false;
+            equip_Panel.Visible = false;
+            ToolsItems.Visible = false;
+            skill_Panel.Visible = false;
             NPCTool.Visible = false;
             ShopTool.Visible = false;
         }
@@ -1625,20 +1656,22 @@ namespace DalviNia
         {
             string bool1;
             int count;
-            int index = variableGlobalList.SelectedIndex;
-            bool1 = boolean1List.SelectedItem.ToString();
-            count = boolean1List.Items.Count;
+            int index = Bool_Management.BoolBox.SelectedIndex;
+            bool1 = Bool_Management.boolName.Text;
+            count = Bool_Management.BoolBox.Items.Count;
 
-            // Adding is allowed while there are 1 to 16 entries. Because the Add comes after the
-            // check, one call at 16 still makes 17. An empty list can never get its first entry
-            // through here.
-            if (boolean1List.Items.Count > 0 && boolean1List.Items.Count <= 16)
+            // Adding is allowed while there are fewer than 16 entries. The window lists each bool
+            // as its name and value, the NPC panel and Do While offer its name.
+            if (Bool_Management.BoolBox.Items.Count < 16)
             {
-                boolean1List.Items.Add(bool1);
-                boolSlotList.Items.Add(bool1);
+                booleanList.allBooleans.Add(bool1 + " = " + Bool_Management.boolValue.Checked);
+                Bool_Management.BoolBox.Items.Add(bool1 + " = " + Bool_Management.boolValue.Checked);
+                Bool_Management.listBox1.Items.Add(Bool_Management.boolValue.Checked.ToString());
+                boollistNPC.Items.Add(bool1);
+                doWhile.chooseBool.Items.Add(bool1);
 
                 // button11 is disabled only when the count is exactly 16 after the Add.
-                if (boolean1List.Items.Count == 16)
+                if (Bool_Management.BoolBox.Items.Count == 16)
                 {
                     button11.Enabled = false;
                     MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1649,26 +1682,33 @@ namespace DalviNia
 
         }
 
+        private void varManagementToolStripMenuItem_Click_2(object sender, EventArgs e)
+        {
+            VarManagement.Visible = true;
+        }
+
         private void varManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             string varName, varLabel, defineLine, defineEntry;
             int index;
-            index = variableGlobalList.SelectedIndex;
-            varName = variableGlobalList.SelectedItem.ToString();
+            index = VarManagement.VarBox.SelectedIndex;
+            varName = VarManagement.varName.Text;
             varLabel = "Var_" + varName;
             defineLine = "#define Var_" + varName;
             defineEntry = "\r\n" + defineLine;
 
             // The limit here is strict: a variable is added only while Count is below 256.
-            if (variableGlobalList.Items.Count < 256)
+            if (VarManagement.VarBox.Items.Count < 256)
             {
 
                 mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
-                variableGlobalList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-                VarBoxOperator.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
-                varListNPC.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+                varList.allVars.Add(mediaFile.RemoveLete(varName));
+                varList.allValues.Add(VarManagement.varValue.Value);
+                VarManagement.VarBox.Items.Add(mediaFile.RemoveLete(varName));
+                VarManagement.listBox1.Items.Add(VarManagement.varValue.Value);
+                varListNPC.Items.Add(mediaFile.RemoveLete(varName));
 
-                slotList.Items.Add(mediaFile.RemoveLete(variableGlobalList.SelectedItem));
+                doWhile.varChoose.Items.Add(mediaFile.RemoveLete(varName));
             }
             else
             {
@@ -1772,6 +1812,8 @@ namespace DalviNia
         private void item_ListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             var index = item_ListBox.SelectedIndex;
+            if (index < 0)
+                return;
             item_Name_Box.Text = item_ListBox.SelectedItem.ToString();
 
         }
@@ -1782,13 +1824,21 @@ namespace DalviNia
             // This value is used as the index into itemNameSettings and itemTypeSettings further
             // down. It has to stay within those array bounds (0 to 4 and 0 to 2) for any item to
             // be written.
-            int itemcount = 999;
+            int itemcount = 1;
             item_ListBox.Items.Add(item_Name_Box.Text);
+            // As with equipment, id = itemCounterID and the list index is id - 1.
+            itemCounterID++;
+            itemList.Add(new Item(item_Name_Box.Text, item_Information_Box.Text, item_Price.Value, item_Amount.Value, item_hp_Effect.Value, item_mp_Effect.Value, item_Antidote.Checked, item_Blind.Checked, item_Sleep.Checked, item_Weak.Checked, item_Silence.Checked, item_Party.Checked, itemCounterID));
+            if (itemCounterID < 10)
+                itemIDBox.Text = "item_00" + itemCounterID;
+            else
+                itemIDBox.Text = "item_0" + itemCounterID;
+            itemList[itemCounterID - 1].fullID = itemIDBox.Text;
+            itemListShop.Items.Add(item_Name_Box.Text);
 
 
 
-            // Only indexes 0 to 4 exist in this array, and itemcount is set to 999 above, so the
-            // lookup below throws IndexOutOfRangeException before anything after it runs.
+            // Only indexes 0 to 4 exist in this array and 0 to 2 in the next one.
             string[] itemNameSettings = { "", "ITEM_WEAPON_", "ITEM_ARMOR_ITEM_SHIELD_", "ITEM_SPECIAL_ITEM_SHIELD_" , "ITEM_"  };
             string[] itemTypeSettings = { "", "ITEMTYPE_WEAPON", "ITEMTYPE_ARMOR" };
             string[] itemMpSettings = { "", "0", "0" };
@@ -1904,8 +1954,6 @@ namespace DalviNia
 
             editContent = File.ReadAllLines("resources/ItemC/Items.c");//string
             itemFile.textWriter1p("Items.c", "//Itemlist", "SCENE* Save_Items()" + "\r\n{ //Itemsave");
-            // itemNameSettings[itemcount] is evaluated before writeItems is called. With itemcount
-            // at 999 this throws, so nothing from here on in the method is reached.
             itemFile.writeItems(itemNameSettings[itemcount] + "" + IIC, item_Name_Box.Text);
             itemFile.writeItems("" + itemTypeSettings[itemcount] + "", "" + itemType + "");
             itemFile.writeItems("ITEMMP" + "" + IIC, item_mp_Effect.Value.ToString());
@@ -1948,9 +1996,9 @@ namespace DalviNia
             projectProp.Visible = false;
             ToolsEnemies.Visible = false;
             ToolsHeros.Visible = false;
-            weaponsPanel.Visible = false;
-            Item_Panel.Visible = false;
-            Skill_Panel.Visible = false;
+            equip_Panel.Visible = false;
+            ToolsItems.Visible = false;
+            skill_Panel.Visible = false;
             NPCTool.Visible = false;
 
 
@@ -1964,15 +2012,14 @@ namespace DalviNia
         {
             var index = shopList_Box.SelectedIndex;
             string key = shopList_Box.SelectedItem.ToString();
-            shopName.Text = test.projectData.Shops[index].shopName;
-            shopwed.Text = test.projectData.Shops[index].shopWed;
-            itemListShop.SelectedItem = test.projectData.Shops[index].itemListShop;
+            shopName.Text = shopList[index].shopName;
+            shopwed.Text = shopList[index].shopWed;
+            itemListShop.SelectedItem = shopList[index].itemListShop;
 
-            // Rows are appended without clearing includedItems first, so loading the same shop
-            // twice lists its items twice.
-            for (int i = 0; test.projectData.Shops[index].getLength() > i; i++)
+            includedItems.Items.Clear();
+            for (int i = 0; shopList[index].getLength() > i; i++)
             {
-                includedItems.Items.Add(test.projectData.Shops[index].includedList[i]);
+                includedItems.Items.Add(shopList[index].includedList[i]);
             }
         }
         #region Comofortfunctions
@@ -1982,13 +2029,13 @@ namespace DalviNia
         void shopMod_Btn(object sender, EventArgs e)
         {
             var index = shopList_Box.SelectedIndex;
-            test.projectData.Shops[index].shopName = shopName.Text;
-            int tempInt = test.projectData.Shops[index].getLength();
+            shopList[index].shopName = shopName.Text;
+            int tempInt = shopList[index].getLength();
             for (int i = 0; i < tempInt; i++)
             {
                 // itemarg is a field and is never reset, so each call appends to the previous
                 // result. Entries are separated by " ; ", with a leading separator as well.
-                itemarg = itemarg + " ; " + test.projectData.Shops[index].includedList[i];
+                itemarg = itemarg + " ; " + shopList[index].includedList[i];
             }
         }
 
@@ -1997,7 +2044,7 @@ namespace DalviNia
             var index = shopList_Box.SelectedIndex;
             // The combo box index is stored in the shop, while the list box shows its text. The
             // two only stay in sync as long as the combo box order does not change.
-            test.projectData.Shops[index].AddItem(itemListShop.SelectedIndex);
+            shopList[index].AddItem(itemListShop.SelectedIndex);
             includedItems.Items.Add(itemListShop.Text);
         }
 
@@ -2006,9 +2053,7 @@ namespace DalviNia
         #endregion
         private void button17_Click(object sender, EventArgs e)
         {
-            // This local hides the form's wed field inside this method.
-            var wed = shopList_Box.SelectedIndex;
-            shopwed.Text = shopList_Box.SelectedItem.ToString();
+            shopList.Add(new Shop { name = shopName.Text, shopName = shopName.Text, shopWed = shopwed.Text });
             shopList_Box.Items.Add(shopName.Text);
 
         }

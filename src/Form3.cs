@@ -72,6 +72,16 @@ namespace DalviNia
 		private void button2_Click(object sender, System.EventArgs e)
 		{
 		}
+
+		/// <summary>
+		/// Opens Do While with the project's vars and bools; the event editor stays disabled until
+		/// Do While closes.
+		/// </summary>
+		private void cmdDo_Click(object sender, System.EventArgs e)
+		{
+			Form1.eventEditor.Enabled = false;
+			Form1.doWhile.Visible = true;
+		}
 		
 		/// <summary>
 		/// Clean up any resources being used.
@@ -376,6 +386,7 @@ namespace DalviNia
 			this.cmdDo.TabIndex = 33;
 			this.cmdDo.Text = "Do While...";
 			this.cmdDo.UseVisualStyleBackColor = true;
+			this.cmdDo.Click += new System.EventHandler(this.cmdDo_Click);
 			// 
 			// cmdIF
 			// 

@@ -1,0 +1,1 @@
+// media.h - the project's vars

@@ -1,0 +1,3 @@
+// panel.h - the game's panels
+PANEL* dialog_pan;
+PANEL* menu_pan;

@@ -1,0 +1,2 @@
+// Items.c - the game's items
+//Itemlist
