@@ -4,6 +4,8 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DalviNia.Tests
 {
     /// <summary>
@@ -146,8 +148,14 @@ namespace DalviNia.Tests
         }
     }
 
-    static class FormCollectionExtensions
+    static class CollectionExtensions
     {
+        public static IEnumerable<object> Cast(this System.Collections.IEnumerable items)
+        {
+            foreach (object item in items)
+                yield return item;
+        }
+
         public static IEnumerable<Form> Cast(this FormCollection forms)
         {
             foreach (Form form in forms)
