@@ -2019,7 +2019,7 @@ namespace DalviNia
             includedItems.Items.Clear();
             for (int i = 0; shopList[index].getLength() > i; i++)
             {
-                includedItems.Items.Add(shopList[index].includedList[i]);
+                includedItems.Items.Add(itemListShop.Items[shopList[index].includedList[i]]);
             }
         }
         #region Comofortfunctions
