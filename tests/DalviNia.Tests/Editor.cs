@@ -111,7 +111,8 @@ namespace DalviNia.Tests
                 FileDialog dialog = owner == null ? null : owner.GetValue(open) as FileDialog;
                 if (dialog == null)
                 {
-                    Messages.Add(open.Text + ": " + AllText(open));
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Messages.Add(open.Text + ": " + (text == null ? "" : text.GetValue(open)));
                     open.DialogResult = DialogResult.OK;
                     open.Close();
                 }
@@ -131,14 +132,6 @@ namespace DalviNia.Tests
         private static T DialogField<T>(FileDialog dialog, string name)
         {
             return (T)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-        }
-
-        private static string AllText(Control parent)
-        {
-            string text = "";
-            foreach (Control child in parent.Controls)
-                text += child.Text + " " + AllText(child);
-            return text;
         }
 
         public void Dispose()
