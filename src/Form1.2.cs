@@ -809,15 +809,15 @@ namespace DalviNia
             // StringManipulation.c.
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* starting_Map", "STRING* starting_Map = \"" + Animation[26] + "\";");
 
-            searchAndPaste(mediaFile, "Media.c", "SOUND* title_Music", "SOUND* title_Music = \"" + mainMusicCombo.SelectedItem + "\";");
+            searchAndPaste(mediaFile, "media.c", "SOUND* title_Music", "SOUND* title_Music = \"" + mainMusicCombo.SelectedItem + "\";");
             // When game over music is "Default", an empty sound name is written. Any other choice
             // writes the selected combo item.
             if (goMusic.Text == "Default")
-                searchAndPaste(mediaFile, "Media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"\";");
+                searchAndPaste(mediaFile, "media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"\";");
             else
-                searchAndPaste(mediaFile, "Media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"" + goMusic.SelectedItem + "\";");
+                searchAndPaste(mediaFile, "media.c", "SOUND* gameOver_snd", "SOUND* gameOver_snd = \"" + goMusic.SelectedItem + "\";");
 
-            searchAndPaste(mediaFile, "Media.c", "SOUND* battle_Music", "SOUND* battle_Music  = \"" + battleMusic.SelectedItem + "\";");
+            searchAndPaste(mediaFile, "media.c", "SOUND* battle_Music", "SOUND* battle_Music  = \"" + battleMusic.SelectedItem + "\";");
             // These three music entries become Animation indexes 30, 31 and 32, the order
             // loadMenu_Click expects. Each is added even after the warning, so the placeholder
             // "Choose Music" text can be saved.

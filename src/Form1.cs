@@ -1024,10 +1024,10 @@ namespace DalviNia
 
             string configContent1 = File.ReadAllText("Acknex Configfile.txt");
             string[] indexContent = configContent1.Split(',');
-            // Replacing index 1 requires the config file to contain at least one comma. The text
-            // is rebuilt from the first two fields only, so any later fields are dropped.
+            // Replacing index 1 requires the config file to contain at least one comma. Every
+            // other field is written back as it was.
             indexContent[1] = wed;
-            var newContent = indexContent[0] + "," + indexContent[1];
+            var newContent = string.Join(",", indexContent);
             blogObject.path2 = wed;
 
             File.WriteAllText("Acknex Configfile.txt", newContent);
