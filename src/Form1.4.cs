@@ -1,6 +1,6 @@
 namespace DalviNia
 {
-    public partial class Form1 : System.Windows.Forms.Form
+    partial class Form1
     {
         /// <summary>
         /// Rebuilds customNPCs.c, customEntities.c and customTouchEvent.c from npcList. Everything
