@@ -74,6 +74,26 @@ namespace DalviNia.Tests
             Application.DoEvents();
         }
 
+        public void AddVar(string name, decimal value)
+        {
+            Menu("varManagementToolStripMenuItem");
+            VarManagement vars = Get<VarManagement>("VarManagement");
+            vars.varName.Text = name;
+            vars.varValue.Value = value;
+            vars.addVar.PerformClick();
+            vars.Close();
+        }
+
+        public void AddBool(string name, bool value)
+        {
+            Menu("boolManagementToolStripMenuItem");
+            Bool_Management bools = Get<Bool_Management>("Bool_Management");
+            bools.boolName.Text = name;
+            bools.boolValue.Checked = value;
+            bools.addBool.PerformClick();
+            bools.Close();
+        }
+
         public string Read(string file)
         {
             return File.ReadAllText(Path.Combine(Folder, file));

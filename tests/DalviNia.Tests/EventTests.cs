@@ -24,11 +24,7 @@ namespace DalviNia.Tests
         static Editor WithTwoEventsAndAWhileBlock()
         {
             Editor editor = new Editor();
-            editor.Menu("varManagementToolStripMenuItem");
-            VarManagement vars = editor.Get<VarManagement>("VarManagement");
-            vars.varName.Text = "gold";
-            vars.addVar.PerformClick();
-            vars.Close();
+            editor.AddVar("gold", 0);
             editor.Menu("eventsToolStripMenuItem");
             editor.Text("event_Name", "Intro");
             editor.Click("event_Create");

@@ -10,16 +10,8 @@ namespace DalviNia.Tests
         {
             using (Editor editor = new Editor())
             {
-                editor.Menu("varManagementToolStripMenuItem");
-                VarManagement vars = editor.Get<VarManagement>("VarManagement");
-                vars.varName.Text = "gold";
-                vars.addVar.PerformClick();
-                vars.Close();
-                editor.Menu("boolManagementToolStripMenuItem");
-                Bool_Management bools = editor.Get<Bool_Management>("Bool_Management");
-                bools.boolName.Text = "doorOpen";
-                bools.addBool.PerformClick();
-                bools.Close();
+                editor.AddVar("gold", 0);
+                editor.AddBool("doorOpen", false);
                 editor.Menu("eventsToolStripMenuItem");
                 editor.Text("event_Name", "Greet");
                 editor.Click("event_Create");

@@ -46,23 +46,10 @@ namespace DalviNia.Tests
                 editor.Select("shopList_Box", 1);
                 editor.Select("itemListShop", 1);
                 editor.Click("button18");
-                editor.Menu("boolManagementToolStripMenuItem");
-                Bool_Management bools = editor.Get<Bool_Management>("Bool_Management");
-                foreach (string name in new[] { "doorOpen", "bossDead" })
-                {
-                    bools.boolName.Text = name;
-                    bools.addBool.PerformClick();
-                }
-                bools.Close();
-                editor.Menu("varManagementToolStripMenuItem");
-                VarManagement vars = editor.Get<VarManagement>("VarManagement");
-                foreach (string name in new[] { "gold", "lives" })
-                {
-                    vars.varName.Text = name;
-                    vars.varValue.Value = name.Length;
-                    vars.addVar.PerformClick();
-                }
-                vars.Close();
+                editor.AddBool("doorOpen", true);
+                editor.AddBool("bossDead", false);
+                editor.AddVar("gold", 4);
+                editor.AddVar("lives", 5);
                 editor.Menu("projectProperitiesToolStripMenuItem");
                 editor.Text("projectNameTextBox", "Quest");
                 editor.Get<ComboBox>("introEvent").SelectedItem = "Prologue";
@@ -86,7 +73,7 @@ namespace DalviNia.Tests
                 Assert.Equal(new object[] { "Opening", "Prologue" }, editor.Get<ListBox>("event_ListBox").Items.Cast());
                 Assert.Equal(new object[] { "Villager", "Guard" }, editor.Get<ListBox>("NPC_ListBox").Items.Cast());
                 Assert.Equal(new object[] { "Bazaar", "Armory" }, editor.Get<ListBox>("shopList_Box").Items.Cast());
-                Assert.Equal(new object[] { "doorOpen = False", "bossDead = False" }, editor.Get<Bool_Management>("Bool_Management").BoolBox.Items.Cast());
+                Assert.Equal(new object[] { "doorOpen = True", "bossDead = False" }, editor.Get<Bool_Management>("Bool_Management").BoolBox.Items.Cast());
                 Assert.Equal(new object[] { 4m, 5m }, editor.Get<VarManagement>("VarManagement").listBox1.Items.Cast());
                 Assert.Equal("Quest", editor.Get<MaskedTextBox>("projectNameTextBox").Text);
                 Assert.Equal("Prologue", editor.Get<ComboBox>("introEvent").Text);
