@@ -70,7 +70,7 @@ namespace DalviNia
         public void WriteFileSecondLine(string file, string line, int index, string entry)
         {
             string content = File.ReadAllText(file);
-            if (Array.IndexOf(File.ReadAllLines(file), line) >= 0)
+            if (Array.IndexOf(content.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None), line) >= 0)
                 return;
             int firstLineEnd = content.IndexOfAny(new char[] { '\r', '\n' });
             if (firstLineEnd < 0)
