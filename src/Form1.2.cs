@@ -40,10 +40,12 @@ namespace DalviNia
                 EARTHHero.Value = heroesList[heroList.SelectedIndex].EARTH;
                 WATERHero.Value = heroesList[heroList.SelectedIndex].WATER;
                 WINDHero.Value = heroesList[heroList.SelectedIndex].WIND;
+                PHYSICAL_HERO.Value = heroesList[heroList.SelectedIndex].PHYSICAL;
                 earthCheck.Checked = heroesList[heroList.SelectedIndex].atEarth;
                 fireCheck.Checked = heroesList[heroList.SelectedIndex].atFire;
                 physicalCheck.Checked = heroesList[heroList.SelectedIndex].atPhysical;
                 waterCheck.Checked = heroesList[heroList.SelectedIndex].atWater;
+                windCheck.Checked = heroesList[heroList.SelectedIndex].atWind;
                 heroModelChoosen.Text = heroesList[heroList.SelectedIndex].playermodel;
                 heroSkillListBox.Items.Clear();
                 // skillsHero can be null for heroes, so the skill box stays empty in that case.
@@ -511,11 +513,13 @@ namespace DalviNia
                 heroesList[heroList.SelectedIndex].EARTH = EARTHHero.Value;
                 heroesList[heroList.SelectedIndex].WATER = WATERHero.Value;
                 heroesList[heroList.SelectedIndex].WIND = WINDHero.Value;
+                heroesList[heroList.SelectedIndex].PHYSICAL = PHYSICAL_HERO.Value;
 
                 heroesList[heroList.SelectedIndex].atEarth = earthCheck.Checked;
                 heroesList[heroList.SelectedIndex].atFire = fireCheck.Checked;
                 heroesList[heroList.SelectedIndex].atPhysical = physicalCheck.Checked;
                 heroesList[heroList.SelectedIndex].atWater = waterCheck.Checked;
+                heroesList[heroList.SelectedIndex].atWind = windCheck.Checked;
 
                 heroesList[heroList.SelectedIndex].playermodel = heroModelChoosen.Text;
 
@@ -803,11 +807,6 @@ namespace DalviNia
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightDamaged", "STRING* p3_fightDamaged = \"" + Animation[21] + "\";");
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightDamaged", "STRING* p3_fightDamaged = \"" + Animation[14] + "\";");
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* p3_fightDead", "STRING* p3_fightDead = \"" + Animation[17] + "\";");
-
-            // This runs after the starting_Map call above, which wrote Animation[27]. Both calls
-            // use the same search key, so this later value is the one left in
-            // StringManipulation.c.
-            searchAndPaste(animationFile, "StringManipulation.c", "STRING* starting_Map", "STRING* starting_Map = \"" + Animation[26] + "\";");
 
             searchAndPaste(mediaFile, "media.c", "SOUND* title_Music", "SOUND* title_Music = \"" + mainMusicCombo.SelectedItem + "\";");
             // When game over music is "Default", an empty sound name is written. Any other choice

@@ -16,6 +16,7 @@ namespace DalviNia.Tests
                 editor.Menu("heroesToolStripMenuItem");
                 editor.Text("nameHero", "Aria");
                 editor.Value("maxHPHero", 120);
+                editor.Value("PHYSICAL_HERO", 7);
                 editor.Click("CreateHero");
                 editor.Text("nameHero", "Bren");
                 editor.Value("maxHPHero", 90);
@@ -23,15 +24,21 @@ namespace DalviNia.Tests
 
                 editor.Select("heroList", 1);
                 editor.Value("maxHPHero", 95);
+                editor.Value("PHYSICAL_HERO", 3);
+                editor.Check("windCheck", true);
                 editor.Click("button1");
                 editor.Select("heroList", 0);
                 Assert.Equal(120, editor.Get<NumericUpDown>("maxHPHero").Value);
+                Assert.Equal(7, editor.Get<NumericUpDown>("PHYSICAL_HERO").Value);
+                Assert.False(editor.Get<CheckBox>("windCheck").Checked);
                 editor.Text("heroModelChoosen", "aria.mdl");
                 editor.Click("button4");
                 editor.Select("herochooseSkills", 0);
                 editor.Click("button13");
                 editor.Select("heroList", 1);
                 Assert.Equal(95, editor.Get<NumericUpDown>("maxHPHero").Value);
+                Assert.Equal(3, editor.Get<NumericUpDown>("PHYSICAL_HERO").Value);
+                Assert.True(editor.Get<CheckBox>("windCheck").Checked);
                 Assert.Empty(editor.Get<ListBox>("heroSkillListBox").Items);
                 editor.Select("heroList", 0);
                 Assert.Equal("aria.mdl", editor.Get<MaskedTextBox>("heroModelChoosen").Text);

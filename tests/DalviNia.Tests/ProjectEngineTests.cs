@@ -44,6 +44,7 @@ namespace DalviNia.Tests
                 Assert.Contains("STRING* currency = \"Gil\";", strings);
                 Assert.Contains("STRING* titleScreen_Map =\"title.wmb\";", strings);
                 Assert.Contains("STRING* which_titlescreen = \"3D\";", strings);
+                Assert.Contains("STRING* starting_Map =\"town.wmb\";", strings);
                 Assert.Contains("STRING* p1_fightAttack = \"slash\";", strings);
                 Assert.Contains("STRING* p3_fightDamaged = \"ouch\";", strings);
                 string template = editor.Read("JRPG_Template.c");
