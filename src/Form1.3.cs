@@ -749,6 +749,9 @@ namespace DalviNia
             int index = this.event_ListBox.IndexFromPoint(e.Location);
             if (index != System.Windows.Forms.ListBox.NoMatches)
             {
+                // The rows of the event the open editor shows go back into it before it is refilled.
+                if (eventOn)
+                    writeEditorIntoEvent();
                 // The static selectedActionEvent is shared through getselectedActionEvent, so the
                 // event editor reads the event whose commands are loaded here.
                 selectedActionEvent = event_ListBox.SelectedIndex;

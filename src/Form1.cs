@@ -717,21 +717,29 @@ namespace DalviNia
         }
 
         /// <summary>
-        /// When the event editor is hidden, its rows go back into the event it showed; a last
-        /// empty row is only there to be selected.
+        /// When the event editor is hidden, its rows go back into the event it showed.
         /// </summary>
         private void eventEditor_VisibleChanged(object sender, EventArgs e)
         {
             if (eventEditor.Visible)
                 return;
             eventEditor.VisibleChanged -= eventEditor_VisibleChanged;
+            writeEditorIntoEvent();
+            eventOn = false;
+        }
+
+        /// <summary>
+        /// The event editor's rows go back into the event it shows; a last empty row is only
+        /// there to be selected.
+        /// </summary>
+        private void writeEditorIntoEvent()
+        {
             List<string> commands = eventList[selectedActionEvent].eventCommands;
             commands.Clear();
             foreach (object row in eventEditor.ActionEditor_ListBox.Items)
                 commands.Add(row.ToString());
             if (commands.Count > 0 && commands[commands.Count - 1] == "")
                 commands.RemoveAt(commands.Count - 1);
-            eventOn = false;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -1283,6 +1291,8 @@ namespace DalviNia
         #region apply
         private void ApplyNPC_Click(object sender, EventArgs e)
         {
+            if (NPC_ListBox.SelectedIndex < 0)
+                return;
             var index = NPC_ListBox.SelectedIndex;
             writePanelIntoNPC(npcList[index]);
             NPC_ListBox.Items[index] = npc_Name.Text;
@@ -1670,10 +1680,10 @@ namespace DalviNia
                 boollistNPC.Items.Add(bool1);
                 doWhile.chooseBool.Items.Add(bool1);
 
-                // button11 is disabled only when the count is exactly 16 after the Add.
+                // The window's Add button is disabled when the count is exactly 16 after the Add.
                 if (Bool_Management.BoolBox.Items.Count == 16)
                 {
-                    button11.Enabled = false;
+                    Bool_Management.addBool.Enabled = false;
                     MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
@@ -1712,10 +1722,10 @@ namespace DalviNia
             }
             else
             {
-                MessageBox.Show("In Accordance to the engine's limitation you can't add more than 16 bools!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Once the limit is reached, button12 stays disabled. Nothing in this class
-                // enables it again.
-                button12.Enabled = false;
+                MessageBox.Show("In Accordance to the engine's limitation you can't add more than 256 vars!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Once the limit is reached, the window's Add button stays disabled. Nothing in
+                // this class enables it again.
+                VarManagement.addVar.Enabled = false;
             }
         }
 
@@ -2041,6 +2051,8 @@ namespace DalviNia
 
         private void addButton(object sender, EventArgs e)
         {
+            if (itemListShop.SelectedIndex < 0)
+                return;
             var index = shopList_Box.SelectedIndex;
             // The combo box index is stored in the shop, while the list box shows its text. The
             // two only stay in sync as long as the combo box order does not change.

@@ -14,6 +14,7 @@ namespace DalviNia.Tests
                 editor.Menu("boolManagementToolStripMenuItem");
                 Bool_Management bools = editor.Get<Bool_Management>("Bool_Management");
                 Assert.True(bools.Visible);
+                Assert.True(bools.Controls["label1"].Height >= bools.Controls["label1"].PreferredSize.Height);
                 bools.boolName.Text = "doorOpen";
                 bools.boolValue.Checked = true;
                 bools.addBool.PerformClick();
@@ -36,7 +37,8 @@ namespace DalviNia.Tests
                 editor.Answering(null, () => bools.addBool.PerformClick());
                 Assert.Single(editor.Messages);
                 Assert.Contains("16 bools", editor.Messages[0]);
-                Assert.False(editor.Get<Button>("button11").Enabled);
+                Assert.True(editor.Get<Button>("button11").Enabled);
+                Assert.False(bools.addBool.Enabled);
                 bools.boolName.Text = "flag17";
                 bools.addBool.PerformClick();
                 Assert.Equal(16, bools.BoolBox.Items.Count);
@@ -51,6 +53,7 @@ namespace DalviNia.Tests
             {
                 editor.Menu("varManagementToolStripMenuItem");
                 VarManagement vars = editor.Get<VarManagement>("VarManagement");
+                Assert.True(vars.Controls["label1"].Height >= vars.Controls["label1"].PreferredSize.Height);
                 vars.varName.Text = "gold";
                 vars.varValue.Value = 100;
                 vars.addVar.PerformClick();

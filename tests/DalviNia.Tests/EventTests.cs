@@ -49,7 +49,6 @@ namespace DalviNia.Tests
             Field<Button>(doWhile, "Okay").PerformClick();
             palette.Dispose();
             Assert.True(actions.Enabled);
-            actions.Close();
             return editor;
         }
 
@@ -58,10 +57,8 @@ namespace DalviNia.Tests
         {
             using (Editor editor = WithTwoEventsAndAWhileBlock())
             {
-                Assert.False(Form1.eventEditor.Visible);
                 OpenEvent(editor, 1);
                 Assert.Equal(new object[] { "" }, Form1.eventEditor.ActionEditor_ListBox.Items.Cast());
-                Form1.eventEditor.Close();
                 OpenEvent(editor, 0);
                 Assert.Equal(new object[] { "--WHILE STATEMENT--", "While <gold> is bigger then <100>", "", "--END OF WHILE STATEMENT--", "" }, Form1.eventEditor.ActionEditor_ListBox.Items.Cast());
                 Form1.eventEditor.Close();
@@ -73,6 +70,7 @@ namespace DalviNia.Tests
         {
             using (Editor editor = WithTwoEventsAndAWhileBlock())
             {
+                Form1.eventEditor.Close();
                 editor.Menu("npcToolStripMenuItem");
                 editor.Click("WriteNPC");
                 string script = editor.Read("customNPCs.c");

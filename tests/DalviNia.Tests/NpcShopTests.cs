@@ -32,6 +32,8 @@ namespace DalviNia.Tests
                 editor.Check("boolTrueNPC", true);
                 editor.Check("activateOnTouch", true);
                 editor.Click("createNPC");
+                editor.Select("NPC_ListBox", -1);
+                editor.Click("ApplyNPC");
                 editor.Select("NPC_ListBox", 1);
                 editor.Value("animationSpeedNPC", 4);
                 editor.Click("ApplyNPC");
@@ -81,6 +83,8 @@ namespace DalviNia.Tests
                 editor.Click("button18");
 
                 editor.Select("shopList_Box", 0);
+                editor.Click("button14");
+                editor.Click("button18");
                 editor.Click("button14");
                 Assert.Equal("town.wmb", editor.Get<MaskedTextBox>("shopwed").Text);
                 Assert.Equal(new object[] { "Potion" }, editor.Get<ListBox>("includedItems").Items.Cast());
