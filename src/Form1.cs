@@ -854,7 +854,7 @@ namespace DalviNia
             #region ApplyEnemy
         private void EnemyApply_Click(object sender, EventArgs e)
         {
-            // Same rule as for heroes: a selection is required and the index has to be below 100.
+            // Same rule as for heroes: a selection is required.
             int index = enemyListBox.SelectedIndex;
                 enemiesList[index].name = nameEnemie.Text;
                 enemiesList[index].cur_EXP = expEnemy.Value;
@@ -1192,8 +1192,6 @@ namespace DalviNia
             skill_TFIRE.Visible = true;
             skill_TWATER.Visible = true;
             skill_TWIND.Visible = true;
-            // skill_Panel and skill_Panel are distinct identifiers. Only the lower-case one is
-            // brought to the front.
             skill_Panel.Visible = true;
             skill_Panel.BringToFront();
 
