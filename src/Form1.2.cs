@@ -371,7 +371,7 @@ namespace DalviNia
 
         /// <summary>
         /// The selected model's path is cut down to its file name. If the dialog is cancelled,
-        /// fileName stays empty, LastIndexOf returns -1, and the box is set to an empty string.
+        /// the box keeps the model it shows.
         /// </summary>
         private void chooseEnemieModel_Click(object sender, EventArgs e)
         {
@@ -381,9 +381,10 @@ namespace DalviNia
             fileDiag.Filter = "3DGS Model (*.mdl)|*.mdl";
 
             if (fileDiag.ShowDialog() == DialogResult.OK)
+            {
                 fileName = fileDiag.FileName;
-
-            EnemyModelString.Text = fileName.Substring(fileName.LastIndexOf("\\") + 1, fileName.Length - fileName.LastIndexOf("\\") - 1);
+                EnemyModelString.Text = fileName.Substring(fileName.LastIndexOf("\\") + 1, fileName.Length - fileName.LastIndexOf("\\") - 1);
+            }
         }
 
         private void button7_Click(object sender, EventArgs e)
@@ -573,6 +574,7 @@ namespace DalviNia
                 if (reader.NodeType == XmlNodeType.Text)
                     s += reader.Value + "\n";
             }
+            reader.Close();
             Console.Write(s);
 
         }
@@ -892,25 +894,28 @@ namespace DalviNia
             {
                 Console.WriteLine(iox.Message);
             }
-            // This finds the event named in introEvent. When none matches, the loop ends with the
-            // last index, so the last event is used. When eventList is empty, the index stays 0,
-            // and eventList[0] below throws.
-            int firstEventID = 0;
+            // This finds the event named in introEvent. When none matches, or there are no
+            // events, the index stays -1.
+            int firstEventID = -1;
             for (int i = 0; i < eventList.Count; i++)
             {
-                firstEventID = i;
                 if (eventList[i].name == introEvent.Text)
                 {
+                    firstEventID = i;
                     break;
                 }
             }
             // This writes a masterIntroEvent function that calls the chosen event by its fullID
-            // and then waits for it.
-            itemFile.Append("customMasterEvent.c",
-                            "void masterIntroEvent(){" +
-                             eventList[firstEventID].fullID + "(); wait_for(" +
-                            eventList[firstEventID].fullID +
-                            ");}\r\n");
+            // and then waits for it. Without an intro event the template still calls the
+            // function, so it is written with an empty body.
+            if (firstEventID < 0)
+                itemFile.Append("customMasterEvent.c", "void masterIntroEvent(){}\r\n");
+            else
+                itemFile.Append("customMasterEvent.c",
+                                "void masterIntroEvent(){" +
+                                 eventList[firstEventID].fullID + "(); wait_for(" +
+                                eventList[firstEventID].fullID +
+                                ");}\r\n");
             DalviNia.Properties.Settings.Default.Save();
         }
 

@@ -18,7 +18,7 @@ namespace DalviNia
             FileInfo skillFile = new FileInfo("customSkills.c");
             //Attempt Delete
             try { skillFile.Delete(); }
-            catch (IOException i) { Console.WriteLine(i.Message); }
+            catch (IOException i) { Console.WriteLine(i.Message); return; }
 
             // The index starts at 0 and is shared with the loop below, so the loop still begins at
             // the first skill.
@@ -481,7 +481,7 @@ namespace DalviNia
             FileInfo equipFile = new FileInfo("customEquip.c");
             //Attempt Delete
             try { equipFile.Delete(); }
-            catch (IOException i) { Console.WriteLine(i.Message); }
+            catch (IOException i) { Console.WriteLine(i.Message); return; }
 
             // The loop runs up to equipCounterID, which must not exceed equipList.Count.
             int a = 0;
@@ -728,8 +728,8 @@ namespace DalviNia
         }
 
         /// <summary>
-        /// Each selection change adds the double-click handler once more. The handler then runs
-        /// once per time it was added on a single double-click.
+        /// The double-click handler is taken off before it is added again, so however often the
+        /// selection changes, one double-click runs it once.
         /// </summary>
         private void event_ListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -739,6 +739,7 @@ namespace DalviNia
                 event_Info.Text = eventList[event_ListBox.SelectedIndex].information;
                 event_ID.Text = eventList[event_ListBox.SelectedIndex].fullID;
 
+                event_ListBox.MouseDoubleClick -= event_ListBoxMouseClick;
                 event_ListBox.MouseDoubleClick += event_ListBoxMouseClick;
             }
         }

@@ -14,14 +14,15 @@ namespace DalviNia
             {
 
                 // FileInfo.Delete does not throw when the file is missing, so a first run passes
-                // through quietly. An IOException, such as a file held open elsewhere, is only
-                // logged, and the new output is then appended to the old content. Other
-                // exceptions, such as a denied access, are not caught and end the handler.
+                // through quietly. An IOException, such as a file held open elsewhere, is
+                // logged and ends the handler, so no output is appended to the old content.
+                // Other exceptions, such as a denied access, are not caught and end it too.
                 file.Delete();
             }
             catch (System.IO.IOException ex)
             {
                 System.Console.WriteLine(ex.Message);
+                return;
             }
 
             System.IO.FileInfo FileEnt = new System.IO.FileInfo("customEntities.c");
@@ -32,6 +33,7 @@ namespace DalviNia
             catch (System.IO.IOException ex)
             {
                 System.Console.WriteLine(ex.Message);
+                return;
             }
 
             System.IO.FileInfo FileTouch = new System.IO.FileInfo("customTouchEvent.c");
@@ -42,6 +44,7 @@ namespace DalviNia
             catch (System.IO.IOException ex)
             {
                 System.Console.WriteLine(ex.Message);
+                return;
             }
 
             // Each event becomes a function named by its fullID, so the calls below resolve.
@@ -151,14 +154,15 @@ namespace DalviNia
                                 break;
 
                         int testint2 = testint + 1;
-                        // The closing braces of func_<name> are appended only together with the
-                        // event call. After the event finishes, the generated function waits and
-                        // then returns.
+                        // After the event finishes, the generated function waits and then
+                        // returns. Without a binding event only the closing braces are written.
                         if (testint < 9)
                             itemFile.Append("customTouchEvent.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
                         else
                             itemFile.Append("customTouchEvent.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
                     }
+                    else
+                        itemFile.Append("customTouchEvent.c", "\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
 
                     // onTouch_<name> enables push events, puts the entity in group 2, and assigns
                     // func_<name> as its event handler again on every frame.
@@ -298,7 +302,7 @@ namespace DalviNia
                     findTextEnd2 = eventCommands.IndexOf(">");
 
                     // The amount is written as wait(-n).
-                    helpString = eventCommands.Substring(findTextEnd, (findTextEnd2) - findTextEnd - 1);
+                    helpString = eventCommands.Substring(findTextEnd, (findTextEnd2) - findTextEnd);
                     itemFile.Append("customNPCs.c", "wait(-" + helpString + ");\r\n");
 
 

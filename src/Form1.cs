@@ -958,12 +958,12 @@ namespace DalviNia
 
                     DialogResult result;
                     // Opens the file through the shell with its associated program. A missing file
-                    // raises Win32Exception, which is not caught here.
+                    // raises Win32Exception, which is shown like the other failure.
                     Process.Start("Acknex Configfile.txt");
 
 
                 }
-                catch (InvalidOperationException ioe)
+                catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ComponentModel.Win32Exception)
                 {
                     MessageBox.Show(ioe.ToString(), "Could not open File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -974,8 +974,8 @@ namespace DalviNia
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
                 System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
                 // UseShellExecute must be false for RedirectStandardOutput to be allowed. The
-                // output is redirected but never read, so a child that writes a lot could block
-                // while this thread waits.
+                // output is read to its end before the wait, so a child that writes a lot does
+                // not block.
                 startInfo.UseShellExecute = false;
                 startInfo.RedirectStandardOutput = true;
                 startInfo.FileName = med;
@@ -987,6 +987,7 @@ namespace DalviNia
                 process.Start();
 
                 // WaitForExit blocks the UI thread until the started program closes.
+                process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
 
             }
@@ -999,6 +1000,7 @@ namespace DalviNia
             itemListShop.Items.Add(item_Name_Box.Text);
             Item itm = new Item();
             itm.information = item_Information_Box.Text;
+            itemList.Add(itm);
             item_Name_Box.Clear();
 
 
@@ -1422,10 +1424,9 @@ namespace DalviNia
 
         private void neverdissapear_CheckedChanged(object sender, EventArgs e)
         {
-            // Setting Checked to true inside its own CheckedChanged means the box can never be
-            // unchecked. A second event is raised only on the first change.
-            neverdissapear.Checked = true;
-            animationSpeedNPC.Enabled = false;
+            // Checking the box disables the animation speed; unchecking leaves it as it is.
+            if (neverdissapear.Checked)
+                animationSpeedNPC.Enabled = false;
         }
 
         private void animationName_TextChanged(object sender, EventArgs e)
@@ -2039,10 +2040,11 @@ namespace DalviNia
             var index = shopList_Box.SelectedIndex;
             shopList[index].shopName = shopName.Text;
             int tempInt = shopList[index].getLength();
+            // itemarg is a field and starts empty on each call, so it holds this shop's items.
+            itemarg = "";
             for (int i = 0; i < tempInt; i++)
             {
-                // itemarg is a field and is never reset, so each call appends to the previous
-                // result. Entries are separated by " ; ", with a leading separator as well.
+                // Entries are separated by " ; ", with a leading separator as well.
                 itemarg = itemarg + " ; " + shopList[index].includedList[i];
             }
         }

@@ -70,11 +70,12 @@ namespace DalviNia.Tests
         {
             using (Editor editor = WithTwoEventsAndAWhileBlock())
             {
+                Form1.eventEditor.ActionEditor_ListBox.Items.Add("--Wait for X Seconds-- <3>");
                 Form1.eventEditor.Close();
                 editor.Menu("npcToolStripMenuItem");
                 editor.Click("WriteNPC");
                 string script = editor.Read("customNPCs.c");
-                Assert.Contains("function event_001()\r\n{\r\nwhile(gold > 100){ \r\n\r\n}\r\n\r\n}\r\n", script);
+                Assert.Contains("function event_001()\r\n{\r\nwhile(gold > 100){ \r\n\r\n}\r\n\r\nwait(-3);\r\n}\r\n", script);
                 Assert.Contains("function event_002()\r\n{\r\n}\r\n", script);
             }
         }

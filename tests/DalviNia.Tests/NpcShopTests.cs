@@ -56,6 +56,7 @@ namespace DalviNia.Tests
                 Assert.Contains("function func_Guard() {", touch);
                 Assert.Contains("action onTouch_Guard() {", touch);
                 Assert.Contains("my.event = func_Guard;", touch);
+                Assert.Equal(touch.Split('{').Length, touch.Split('}').Length);
             }
         }
 

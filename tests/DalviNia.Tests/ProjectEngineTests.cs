@@ -14,6 +14,9 @@ namespace DalviNia.Tests
             using (Editor editor = new Editor())
             {
                 string[] before = File.ReadAllLines(Path.Combine(editor.Folder, "StringManipulation.c"));
+                editor.Menu("projectProperitiesToolStripMenuItem");
+                editor.Answering(null, () => editor.Click("button11"));
+                Assert.Equal("void masterIntroEvent(){}\r\n", editor.Read("customMasterEvent.c"));
                 editor.Menu("eventsToolStripMenuItem");
                 editor.Text("event_Name", "Opening");
                 editor.Click("event_Create");
@@ -78,6 +81,10 @@ namespace DalviNia.Tests
                 Array.Sort(lines);
                 Assert.Equal(new[] { "acknex JRPG_Template.c", "wamos town.wmb", "wamos town.wmb" }, lines);
                 Assert.Contains(Path.Combine(editor.Folder, "acknex") + "/system/wamos.exe", editor.Read("Acknex Configfile.txt"));
+
+                File.Delete(Path.Combine(editor.Folder, "Acknex Configfile.txt"));
+                editor.Answering(null, () => editor.Menu("pathOfWEDexeToolStripMenuItem"));
+                Assert.Contains(editor.Messages, message => message.StartsWith("Could not open File"));
             }
         }
     }
