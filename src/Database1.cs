@@ -102,6 +102,7 @@ namespace DalviNia
 		public static void main(String[] args)
 		{
 			System.Collections.Generic.List<Item> list = new System.Collections.Generic.List<Item>();
+			list.Add(new Item());
 			Console.WriteLine("mySL");
 			list[0].name = ("item_" + list[0].price);
 			Console.WriteLine(list[0].name);
@@ -174,6 +175,7 @@ namespace DalviNia
 		public static void main(String[] args)
 		{
 			System.Collections.Generic.List<Item> list = new System.Collections.Generic.List<Item>();
+			list.Add(new Item());
 			Console.WriteLine("mySL");
 			list[0].name = ("item_" + list[0].price);
 			Console.WriteLine(list[0].name);

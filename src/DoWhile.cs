@@ -12,7 +12,7 @@ namespace DalviNia
     public class DoWhile : Form
     {
         /// <summary>
-        /// Holds the comparison phrase from the last checked operator box. It stays "" until one is
+        /// Holds the comparison phrase of the checked operator box. It is "" while none is
         /// checked, so the entry then joins name and value with no operator.
         /// </summary>
         private string varOption = "";
@@ -206,8 +206,8 @@ namespace DalviNia
         }
 
         /// <summary>
-        /// The three operator boxes act like radio buttons. Clearing the other two causes their
-        /// handlers to fire, but those handlers do nothing while their box is unchecked.
+        /// The three operator boxes act like radio buttons. Every change, unchecking too, sets
+        /// varOption to the phrase of the box that is checked, or "" when none is.
         /// </summary>
         private void smaller_CheckedChanged_1(object sender, EventArgs e)
         {
@@ -215,9 +215,8 @@ namespace DalviNia
             {
                 bigger.Checked = false;
                 equal.Checked = false;
-                // Unchecking the active operator box leaves varOption at its old phrase.
-                varOption = returnVarOption();
             }
+            varOption = returnVarOption();
         }
 
         private void bigger_CheckedChanged_1(object sender, EventArgs e)
@@ -226,8 +225,8 @@ namespace DalviNia
             {
                 equal.Checked = false;
                 smaller.Checked = false;
-                varOption = returnVarOption();
             }
+            varOption = returnVarOption();
         }
 
         private void equal_CheckedChanged_1(object sender, EventArgs e)
@@ -236,8 +235,8 @@ namespace DalviNia
             {
                 bigger.Checked = false;
                 smaller.Checked = false;
-                varOption = returnVarOption();
             }
+            varOption = returnVarOption();
         }
 
         protected override void Dispose(bool disposing)

@@ -80,12 +80,13 @@ namespace DalviNia
         }
 
         /// <summary>
-        /// Lowercase main is not the C# entry point, so nothing starts it. The list it creates is
-        /// empty, so passData[0] would throw ArgumentOutOfRangeException.
+        /// Lowercase main is not the C# entry point, so nothing starts it. The list it creates
+        /// holds one item, which passData[0] names.
         /// </summary>
         public static void main(string[] args)
         {
             List<Item> passData = new List<Item>();
+            passData.Add(new Item());
             System.Console.WriteLine("mySL");
 
             passData[0].name = "item_" + passData[0].price;

@@ -47,11 +47,12 @@ namespace DalviNia
         }
 
         /// <summary>
-        /// This main is not an entry point, and reading passData[0] on the empty list would throw.
+        /// This main is not an entry point; passData[0] is the one item it adds.
         /// </summary>
         public static void main(string[] args)
         {
             List<Item> passData = new List<Item>();
+            passData.Add(new Item());
             System.Console.WriteLine("mySL");
 
             passData[0].name = "item_" + passData[0].price;
