@@ -986,8 +986,8 @@ namespace DalviNia
                 process.StartInfo = startInfo;
                 process.Start();
 
-                // WaitForExit blocks the UI thread until the started program closes.
                 process.StandardOutput.ReadToEnd();
+                // WaitForExit blocks the UI thread until the started program closes.
                 process.WaitForExit();
 
             }
