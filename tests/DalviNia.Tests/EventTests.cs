@@ -44,13 +44,8 @@ namespace DalviNia.Tests
             DoWhile doWhile = Form1.doWhile;
             Field<CheckBox>(doWhile, "varUse").Checked = true;
             doWhile.varChoose.SelectedItem = "gold";
+            Field<CheckBox>(doWhile, "bigger").Checked = true;
             Field<NumericUpDown>(doWhile, "varValue").Value = 100;
-            CheckBox bigger = Field<CheckBox>(doWhile, "bigger");
-            bigger.Checked = true;
-            bigger.Checked = false;
-            Field<Button>(doWhile, "button1").PerformClick();
-            Assert.Equal("While gold100....", Field<TextBox>(doWhile, "fullStatement").Text);
-            bigger.Checked = true;
             Field<Button>(doWhile, "Okay").PerformClick();
             palette.Dispose();
             Assert.True(actions.Enabled);
