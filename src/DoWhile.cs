@@ -22,7 +22,7 @@ namespace DalviNia
         private System.Windows.Forms.CheckBox bigger;
         private System.Windows.Forms.CheckBox smaller;
         private System.Windows.Forms.CheckBox equal;
-        private System.Windows.Forms.Button Cancle;
+        private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button Okay;
         private System.Windows.Forms.NumericUpDown varValue;
         private System.Windows.Forms.CheckBox checkbox_Bool;
@@ -45,7 +45,7 @@ namespace DalviNia
             InitializeComponent();
         }
 
-        private void Cancle_Click(object sender, EventArgs e)
+        private void Cancel_Click(object sender, EventArgs e)
         {
 
         }
@@ -199,7 +199,7 @@ namespace DalviNia
             this.Visible = false;
         }
 
-        private void Cancle_Click_1(object sender, EventArgs e)
+        private void Cancel_Click_1(object sender, EventArgs e)
         {
             Form1.eventEditor.Enabled = true;
             this.Visible = false;
@@ -255,7 +255,7 @@ namespace DalviNia
             this.bigger = new System.Windows.Forms.CheckBox();
             this.smaller = new System.Windows.Forms.CheckBox();
             this.equal = new System.Windows.Forms.CheckBox();
-            this.Cancle = new System.Windows.Forms.Button();
+            this.Cancel = new System.Windows.Forms.Button();
             this.Okay = new System.Windows.Forms.Button();
             this.varValue = new System.Windows.Forms.NumericUpDown();
             this.checkbox_Bool = new System.Windows.Forms.CheckBox();
@@ -327,15 +327,15 @@ namespace DalviNia
             this.equal.UseVisualStyleBackColor = true;
             this.equal.CheckedChanged += new System.EventHandler(this.equal_CheckedChanged_1);
             // 
-            // Cancle
+            // Cancel
             // 
-            this.Cancle.Location = new System.Drawing.Point(330, 166);
-            this.Cancle.Name = "Cancle";
-            this.Cancle.Size = new System.Drawing.Size(75, 23);
-            this.Cancle.TabIndex = 13;
-            this.Cancle.Text = "Cancle";
-            this.Cancle.UseVisualStyleBackColor = true;
-            this.Cancle.Click += new System.EventHandler(this.Cancle_Click_1);
+            this.Cancel.Location = new System.Drawing.Point(330, 166);
+            this.Cancel.Name = "Cancel";
+            this.Cancel.Size = new System.Drawing.Size(75, 23);
+            this.Cancel.TabIndex = 13;
+            this.Cancel.Text = "Cancle";
+            this.Cancel.UseVisualStyleBackColor = true;
+            this.Cancel.Click += new System.EventHandler(this.Cancel_Click_1);
             // 
             // Okay
             // 
@@ -486,7 +486,7 @@ namespace DalviNia
             this.ClientSize = new System.Drawing.Size(483, 195);
             this.ControlBox = false;
             this.Controls.Add(this.button1);
-            this.Controls.Add(this.Cancle);
+            this.Controls.Add(this.Cancel);
             this.Controls.Add(this.Okay);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox3);

@@ -525,13 +525,13 @@ namespace DalviNia
             // 
             this.boolManagementToolStripMenuItem.Name = "boolManagementToolStripMenuItem";
             this.boolManagementToolStripMenuItem.Text = "Bool Management";
-            this.boolManagementToolStripMenuItem.Click += new System.EventHandler(this.boolManagementToolStripMenuItem_Click_1);
+            this.boolManagementToolStripMenuItem.Click += new System.EventHandler(this.boolManagementToolStripMenuItem_Click);
             // 
             // varManagementToolStripMenuItem
             // 
             this.varManagementToolStripMenuItem.Name = "varManagementToolStripMenuItem";
             this.varManagementToolStripMenuItem.Text = "Var Management";
-            this.varManagementToolStripMenuItem.Click += new System.EventHandler(this.varManagementToolStripMenuItem_Click_2);
+            this.varManagementToolStripMenuItem.Click += new System.EventHandler(this.varManagementToolStripMenuItem_Click);
             // 
             // ressourcenManagerToolStripMenuItem
             // 
@@ -1335,7 +1335,7 @@ namespace DalviNia
             this.heroList.Name = "heroList";
             this.heroList.Size = new System.Drawing.Size(240, 134);
             this.heroList.TabIndex = 48;
-            this.heroList.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged_1);
+            this.heroList.SelectedIndexChanged += new System.EventHandler(this.heroList_SelectedIndexChanged);
             // 
             // label112
             // 
@@ -1788,7 +1788,7 @@ namespace DalviNia
             this.enemyListBox.Name = "enemyListBox";
             this.enemyListBox.Size = new System.Drawing.Size(240, 134);
             this.enemyListBox.TabIndex = 82;
-            this.enemyListBox.SelectedIndexChanged += new System.EventHandler(this.button19_Click_1);
+            this.enemyListBox.SelectedIndexChanged += new System.EventHandler(this.enemyListBox_SelectedIndexChanged);
             // 
             // label118
             // 
@@ -3176,7 +3176,7 @@ namespace DalviNia
             this.boollistNPC.Name = "boollistNPC";
             this.boollistNPC.Size = new System.Drawing.Size(130, 20);
             this.boollistNPC.TabIndex = 186;
-            this.boollistNPC.SelectedIndexChanged += new System.EventHandler(this.boolComboBox2_SelectedIndexChanged);
+            this.boollistNPC.SelectedIndexChanged += new System.EventHandler(this.boollistNPC_SelectedIndexChanged);
             // 
             // boolTrueNPC
             // 
@@ -3218,7 +3218,7 @@ namespace DalviNia
             this.varListNPC.Name = "varListNPC";
             this.varListNPC.Size = new System.Drawing.Size(130, 20);
             this.varListNPC.TabIndex = 190;
-            this.varListNPC.SelectedIndexChanged += new System.EventHandler(this.varList_SelectedIndexChanged);
+            this.varListNPC.SelectedIndexChanged += new System.EventHandler(this.varListNPC_SelectedIndexChanged);
             // 
             // label5
             // 
@@ -3237,7 +3237,7 @@ namespace DalviNia
             "is equal to",
             "is smaller then",
             "is bigger then"});
-            this.varOperatorNPC.SelectedIndexChanged += new System.EventHandler(this.VarBoxOperator_SelectedIndexChanged);
+            this.varOperatorNPC.SelectedIndexChanged += new System.EventHandler(this.varOperatorNPC_SelectedIndexChanged);
             // 
             // label6
             // 
@@ -3437,7 +3437,7 @@ namespace DalviNia
             this.button18.Size = new System.Drawing.Size(160, 23);
             this.button18.TabIndex = 207;
             this.button18.Text = "Add item";
-            this.button18.Click += new System.EventHandler(this.addButton);
+            this.button18.Click += new System.EventHandler(this.addShopItem_Click);
             // 
             // openFileDialog1
             // 

@@ -20,7 +20,7 @@ namespace DalviNia
         /// This copies the selected hero into the editor controls. Assigning a NumericUpDown Value
         /// outside that control's Minimum/Maximum throws ArgumentOutOfRangeException.
         /// </summary>
-        private void listBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void heroList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (heroList.SelectedIndex > - 1)
             {

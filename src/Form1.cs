@@ -512,8 +512,8 @@ namespace DalviNia
         {
 
             InitializeComponent();
-            Bool_Management.addBool.Click += new EventHandler(boolManagementToolStripMenuItem_Click_2);
-            VarManagement.addVar.Click += new EventHandler(varManagementToolStripMenuItem_Click_1);
+            Bool_Management.addBool.Click += new EventHandler(addBool_Click);
+            VarManagement.addVar.Click += new EventHandler(addVar_Click);
             
             // The returned contents are held only in locals and are not used after the
             // constructor. Each call still requires its file to be readable at startup.
@@ -923,7 +923,7 @@ namespace DalviNia
 
             }
 
-            private void boolManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
+            private void boolManagementToolStripMenuItem_Click(object sender, EventArgs e)
             {
                 Bool_Management.Visible = true;
 
@@ -1043,7 +1043,7 @@ namespace DalviNia
             File.WriteAllText("Acknex Configfile.txt", newContent);
         }
 
-        private void button19_Click_1(object sender, EventArgs e)
+        private void enemyListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             var index = enemyListBox.SelectedIndex;
             if (index < 0)
@@ -1400,7 +1400,7 @@ namespace DalviNia
             }
         }
 
-        private void boolComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void boollistNPC_SelectedIndexChanged(object sender, EventArgs e)
         {
             BoolNPCBool.Checked = true;
         }
@@ -1410,12 +1410,12 @@ namespace DalviNia
         #endregion
         #region VAR
 
-        private void varList_SelectedIndexChanged(object sender, EventArgs e)
+        private void varListNPC_SelectedIndexChanged(object sender, EventArgs e)
         {
             varNPCBool.Checked = true;
         }
 
-        private void VarBoxOperator_SelectedIndexChanged(object sender, EventArgs e)
+        private void varOperatorNPC_SelectedIndexChanged(object sender, EventArgs e)
         {
             varNPCBool.Checked = true;
         }
@@ -1661,7 +1661,7 @@ namespace DalviNia
 
 
 
-        private void boolManagementToolStripMenuItem_Click_2(object sender, EventArgs e)
+        private void addBool_Click(object sender, EventArgs e)
         {
             string bool1;
             int count;
@@ -1691,12 +1691,12 @@ namespace DalviNia
 
         }
 
-        private void varManagementToolStripMenuItem_Click_2(object sender, EventArgs e)
+        private void varManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VarManagement.Visible = true;
         }
 
-        private void varManagementToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void addVar_Click(object sender, EventArgs e)
         {
             string varName, varLabel, defineLine, defineEntry;
             int index;
@@ -2049,7 +2049,7 @@ namespace DalviNia
             }
         }
 
-        private void addButton(object sender, EventArgs e)
+        private void addShopItem_Click(object sender, EventArgs e)
         {
             if (itemListShop.SelectedIndex < 0)
                 return;
