@@ -117,19 +117,19 @@ namespace DalviNia
             this.button8 = new System.Windows.Forms.Button();
             this.ToolsHeros = new System.Windows.Forms.Panel();
             this.heroList = new System.Windows.Forms.ListBox();
-            this.label = new System.Windows.Forms.Label();
+            this.heroesLabel = new System.Windows.Forms.Label();
             this.nameHero = new System.Windows.Forms.MaskedTextBox();
             this.label112 = new System.Windows.Forms.Label();
             this.lvlHero = new System.Windows.Forms.NumericUpDown();
-            this.blasecond = new System.Windows.Forms.Label();
+            this.levelLabel = new System.Windows.Forms.Label();
             this.curEXPHero = new System.Windows.Forms.NumericUpDown();
             this.label111 = new System.Windows.Forms.Label();
             this.nextEXPHero = new System.Windows.Forms.NumericUpDown();
-            this.info = new System.Windows.Forms.Label();
+            this.nextEXPLabel = new System.Windows.Forms.Label();
             this.curHPHero = new System.Windows.Forms.NumericUpDown();
             this.label107 = new System.Windows.Forms.Label();
             this.maxHPHero = new System.Windows.Forms.NumericUpDown();
-            this.bla = new System.Windows.Forms.Label();
+            this.maxHPLabel = new System.Windows.Forms.Label();
             this.curMPHero = new System.Windows.Forms.NumericUpDown();
             this.label109 = new System.Windows.Forms.Label();
             this.maxMPHero = new System.Windows.Forms.NumericUpDown();
@@ -282,15 +282,15 @@ namespace DalviNia
             this.weapon_Amount = new System.Windows.Forms.NumericUpDown();
             this.label99 = new System.Windows.Forms.Label();
             this.weapon_HP_Boost = new System.Windows.Forms.NumericUpDown();
-            this.d = new System.Windows.Forms.Label();
+            this.hpBoostLabel = new System.Windows.Forms.Label();
             this.weapon_MP_Boost = new System.Windows.Forms.NumericUpDown();
             this.label101 = new System.Windows.Forms.Label();
             this.weapon_STR = new System.Windows.Forms.NumericUpDown();
             this.label102 = new System.Windows.Forms.Label();
             this.weapon_DEF = new System.Windows.Forms.NumericUpDown();
-            this.s = new System.Windows.Forms.Label();
+            this.defLabel = new System.Windows.Forms.Label();
             this.weapon_MIND = new System.Windows.Forms.NumericUpDown();
-            this.weapon_ = new System.Windows.Forms.Label();
+            this.mindLabel = new System.Windows.Forms.Label();
             this.weapon_INT = new System.Windows.Forms.NumericUpDown();
             this.label105 = new System.Windows.Forms.Label();
             this.weapon_FIRE = new System.Windows.Forms.NumericUpDown();
@@ -319,12 +319,12 @@ namespace DalviNia
             this.event_Info = new System.Windows.Forms.MaskedTextBox();
             this.label136 = new System.Windows.Forms.Label();
             this.event_ID = new System.Windows.Forms.MaskedTextBox();
-            this.sdfasfg = new System.Windows.Forms.Label();
+            this.eventIDLabel = new System.Windows.Forms.Label();
             this.event_Create = new System.Windows.Forms.Button();
             this.event_Write = new System.Windows.Forms.Button();
             this.NPCTool = new System.Windows.Forms.Panel();
             this.NPC_ListBox = new System.Windows.Forms.ListBox();
-            this.we = new System.Windows.Forms.Label();
+            this.npcsLabel = new System.Windows.Forms.Label();
             this.npc_Name = new System.Windows.Forms.MaskedTextBox();
             this.label138 = new System.Windows.Forms.Label();
             this.bindingEventNPC = new System.Windows.Forms.ComboBox();
@@ -352,7 +352,7 @@ namespace DalviNia
             this.WriteNPC = new System.Windows.Forms.Button();
             this.ShopTool = new System.Windows.Forms.Panel();
             this.shopList_Box = new System.Windows.Forms.ListBox();
-            this.heroPhysi = new System.Windows.Forms.Label();
+            this.shopsLabel = new System.Windows.Forms.Label();
             this.shopName = new System.Windows.Forms.MaskedTextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.shopwed = new System.Windows.Forms.MaskedTextBox();
@@ -1262,19 +1262,19 @@ namespace DalviNia
             // 
             // ToolsHeros
             // 
-            this.ToolsHeros.Controls.Add(this.label);
+            this.ToolsHeros.Controls.Add(this.heroesLabel);
             this.ToolsHeros.Controls.Add(this.heroList);
             this.ToolsHeros.Controls.Add(this.label112);
             this.ToolsHeros.Controls.Add(this.nameHero);
-            this.ToolsHeros.Controls.Add(this.blasecond);
+            this.ToolsHeros.Controls.Add(this.levelLabel);
             this.ToolsHeros.Controls.Add(this.lvlHero);
             this.ToolsHeros.Controls.Add(this.label111);
             this.ToolsHeros.Controls.Add(this.curEXPHero);
-            this.ToolsHeros.Controls.Add(this.info);
+            this.ToolsHeros.Controls.Add(this.nextEXPLabel);
             this.ToolsHeros.Controls.Add(this.nextEXPHero);
             this.ToolsHeros.Controls.Add(this.label107);
             this.ToolsHeros.Controls.Add(this.curHPHero);
-            this.ToolsHeros.Controls.Add(this.bla);
+            this.ToolsHeros.Controls.Add(this.maxHPLabel);
             this.ToolsHeros.Controls.Add(this.maxHPHero);
             this.ToolsHeros.Controls.Add(this.label109);
             this.ToolsHeros.Controls.Add(this.curMPHero);
@@ -1322,12 +1322,12 @@ namespace DalviNia
             this.ToolsHeros.TabIndex = 47;
             this.ToolsHeros.Visible = false;
             // 
-            // label
+            // heroesLabel
             // 
-            this.label.Location = new System.Drawing.Point(10, 10);
-            this.label.Name = "label";
-            this.label.Size = new System.Drawing.Size(240, 13);
-            this.label.Text = "Heroes";
+            this.heroesLabel.Location = new System.Drawing.Point(10, 10);
+            this.heroesLabel.Name = "heroesLabel";
+            this.heroesLabel.Size = new System.Drawing.Size(240, 13);
+            this.heroesLabel.Text = "Heroes";
             // 
             // heroList
             // 
@@ -1351,12 +1351,12 @@ namespace DalviNia
             this.nameHero.Size = new System.Drawing.Size(130, 20);
             this.nameHero.TabIndex = 49;
             // 
-            // blasecond
+            // levelLabel
             // 
-            this.blasecond.Location = new System.Drawing.Point(10, 197);
-            this.blasecond.Name = "blasecond";
-            this.blasecond.Size = new System.Drawing.Size(105, 13);
-            this.blasecond.Text = "Level";
+            this.levelLabel.Location = new System.Drawing.Point(10, 197);
+            this.levelLabel.Name = "levelLabel";
+            this.levelLabel.Size = new System.Drawing.Size(105, 13);
+            this.levelLabel.Text = "Level";
             // 
             // lvlHero
             // 
@@ -1381,12 +1381,12 @@ namespace DalviNia
             this.curEXPHero.TabIndex = 51;
             this.curEXPHero.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             // 
-            // info
+            // nextEXPLabel
             // 
-            this.info.Location = new System.Drawing.Point(10, 253);
-            this.info.Name = "info";
-            this.info.Size = new System.Drawing.Size(105, 13);
-            this.info.Text = "Next EXP";
+            this.nextEXPLabel.Location = new System.Drawing.Point(10, 253);
+            this.nextEXPLabel.Name = "nextEXPLabel";
+            this.nextEXPLabel.Size = new System.Drawing.Size(105, 13);
+            this.nextEXPLabel.Text = "Next EXP";
             // 
             // nextEXPHero
             // 
@@ -1411,12 +1411,12 @@ namespace DalviNia
             this.curHPHero.TabIndex = 53;
             this.curHPHero.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             // 
-            // bla
+            // maxHPLabel
             // 
-            this.bla.Location = new System.Drawing.Point(10, 309);
-            this.bla.Name = "bla";
-            this.bla.Size = new System.Drawing.Size(105, 13);
-            this.bla.Text = "Max HP";
+            this.maxHPLabel.Location = new System.Drawing.Point(10, 309);
+            this.maxHPLabel.Name = "maxHPLabel";
+            this.maxHPLabel.Size = new System.Drawing.Size(105, 13);
+            this.maxHPLabel.Text = "Max HP";
             // 
             // maxHPHero
             // 
@@ -2602,15 +2602,15 @@ namespace DalviNia
             this.equip_Panel.Controls.Add(this.weapon_Price);
             this.equip_Panel.Controls.Add(this.label99);
             this.equip_Panel.Controls.Add(this.weapon_Amount);
-            this.equip_Panel.Controls.Add(this.d);
+            this.equip_Panel.Controls.Add(this.hpBoostLabel);
             this.equip_Panel.Controls.Add(this.weapon_HP_Boost);
             this.equip_Panel.Controls.Add(this.label101);
             this.equip_Panel.Controls.Add(this.weapon_MP_Boost);
             this.equip_Panel.Controls.Add(this.label102);
             this.equip_Panel.Controls.Add(this.weapon_STR);
-            this.equip_Panel.Controls.Add(this.s);
+            this.equip_Panel.Controls.Add(this.defLabel);
             this.equip_Panel.Controls.Add(this.weapon_DEF);
-            this.equip_Panel.Controls.Add(this.weapon_);
+            this.equip_Panel.Controls.Add(this.mindLabel);
             this.equip_Panel.Controls.Add(this.weapon_MIND);
             this.equip_Panel.Controls.Add(this.label105);
             this.equip_Panel.Controls.Add(this.weapon_INT);
@@ -2725,12 +2725,12 @@ namespace DalviNia
             this.weapon_Amount.TabIndex = 151;
             this.weapon_Amount.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             // 
-            // d
+            // hpBoostLabel
             // 
-            this.d.Location = new System.Drawing.Point(10, 309);
-            this.d.Name = "d";
-            this.d.Size = new System.Drawing.Size(105, 13);
-            this.d.Text = "HP boost";
+            this.hpBoostLabel.Location = new System.Drawing.Point(10, 309);
+            this.hpBoostLabel.Name = "hpBoostLabel";
+            this.hpBoostLabel.Size = new System.Drawing.Size(105, 13);
+            this.hpBoostLabel.Text = "HP boost";
             // 
             // weapon_HP_Boost
             // 
@@ -2770,12 +2770,12 @@ namespace DalviNia
             this.weapon_STR.TabIndex = 154;
             this.weapon_STR.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             // 
-            // s
+            // defLabel
             // 
-            this.s.Location = new System.Drawing.Point(10, 393);
-            this.s.Name = "s";
-            this.s.Size = new System.Drawing.Size(105, 13);
-            this.s.Text = "DEF";
+            this.defLabel.Location = new System.Drawing.Point(10, 393);
+            this.defLabel.Name = "defLabel";
+            this.defLabel.Size = new System.Drawing.Size(105, 13);
+            this.defLabel.Text = "DEF";
             // 
             // weapon_DEF
             // 
@@ -2785,12 +2785,12 @@ namespace DalviNia
             this.weapon_DEF.TabIndex = 155;
             this.weapon_DEF.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             // 
-            // weapon_
+            // mindLabel
             // 
-            this.weapon_.Location = new System.Drawing.Point(10, 421);
-            this.weapon_.Name = "weapon_";
-            this.weapon_.Size = new System.Drawing.Size(105, 13);
-            this.weapon_.Text = "MIND";
+            this.mindLabel.Location = new System.Drawing.Point(10, 421);
+            this.mindLabel.Name = "mindLabel";
+            this.mindLabel.Size = new System.Drawing.Size(105, 13);
+            this.mindLabel.Text = "MIND";
             // 
             // weapon_MIND
             // 
@@ -2973,7 +2973,7 @@ namespace DalviNia
             this.event_Panel.Controls.Add(this.event_Name);
             this.event_Panel.Controls.Add(this.label136);
             this.event_Panel.Controls.Add(this.event_Info);
-            this.event_Panel.Controls.Add(this.sdfasfg);
+            this.event_Panel.Controls.Add(this.eventIDLabel);
             this.event_Panel.Controls.Add(this.event_ID);
             this.event_Panel.Controls.Add(this.event_Create);
             this.event_Panel.Controls.Add(this.event_Write);
@@ -3026,12 +3026,12 @@ namespace DalviNia
             this.event_Info.Size = new System.Drawing.Size(130, 20);
             this.event_Info.TabIndex = 175;
             // 
-            // sdfasfg
+            // eventIDLabel
             // 
-            this.sdfasfg.Location = new System.Drawing.Point(10, 225);
-            this.sdfasfg.Name = "sdfasfg";
-            this.sdfasfg.Size = new System.Drawing.Size(105, 13);
-            this.sdfasfg.Text = "ID";
+            this.eventIDLabel.Location = new System.Drawing.Point(10, 225);
+            this.eventIDLabel.Name = "eventIDLabel";
+            this.eventIDLabel.Size = new System.Drawing.Size(105, 13);
+            this.eventIDLabel.Text = "ID";
             // 
             // event_ID
             // 
@@ -3060,7 +3060,7 @@ namespace DalviNia
             // 
             // NPCTool
             // 
-            this.NPCTool.Controls.Add(this.we);
+            this.NPCTool.Controls.Add(this.npcsLabel);
             this.NPCTool.Controls.Add(this.NPC_ListBox);
             this.NPCTool.Controls.Add(this.label138);
             this.NPCTool.Controls.Add(this.npc_Name);
@@ -3093,12 +3093,12 @@ namespace DalviNia
             this.NPCTool.TabIndex = 179;
             this.NPCTool.Visible = false;
             // 
-            // we
+            // npcsLabel
             // 
-            this.we.Location = new System.Drawing.Point(10, 10);
-            this.we.Name = "we";
-            this.we.Size = new System.Drawing.Size(240, 13);
-            this.we.Text = "NPCs";
+            this.npcsLabel.Location = new System.Drawing.Point(10, 10);
+            this.npcsLabel.Name = "npcsLabel";
+            this.npcsLabel.Size = new System.Drawing.Size(240, 13);
+            this.npcsLabel.Text = "NPCs";
             // 
             // NPC_ListBox
             // 
@@ -3313,7 +3313,7 @@ namespace DalviNia
             // 
             // ShopTool
             // 
-            this.ShopTool.Controls.Add(this.heroPhysi);
+            this.ShopTool.Controls.Add(this.shopsLabel);
             this.ShopTool.Controls.Add(this.shopList_Box);
             this.ShopTool.Controls.Add(this.label22);
             this.ShopTool.Controls.Add(this.shopName);
@@ -3333,12 +3333,12 @@ namespace DalviNia
             this.ShopTool.TabIndex = 198;
             this.ShopTool.Visible = false;
             // 
-            // heroPhysi
+            // shopsLabel
             // 
-            this.heroPhysi.Location = new System.Drawing.Point(10, 10);
-            this.heroPhysi.Name = "heroPhysi";
-            this.heroPhysi.Size = new System.Drawing.Size(240, 13);
-            this.heroPhysi.Text = "Shops";
+            this.shopsLabel.Location = new System.Drawing.Point(10, 10);
+            this.shopsLabel.Name = "shopsLabel";
+            this.shopsLabel.Size = new System.Drawing.Size(240, 13);
+            this.shopsLabel.Text = "Shops";
             // 
             // shopList_Box
             // 
