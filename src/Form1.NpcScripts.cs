@@ -55,13 +55,13 @@ namespace DalviNia
                 itemFile.Append("customNPCs.c", "}\r\n");
             }
 
-            // @if holds the generated removal line for the current NPC. helpstring is declared
-            // outside the loop, so if varOperator matches none of the tested words, the operator
-            // from the previous NPC is used again.
-            string @if = "";
-            string helpstring = "";
-            int testint;
-            string npcs = "";
+            // removeLine holds the generated removal line for the current NPC. comparison is
+            // declared outside the loop, so if varOperator matches none of the tested words, the
+            // operator from the previous NPC is used again.
+            string removeLine = "";
+            string comparison = "";
+            int eventIndex;
+            string npcScript = "";
 
 
             for (int i = 0; i < npcList.Count; i++)
@@ -76,29 +76,29 @@ namespace DalviNia
                     if (npcList[i].whichVariable == true)
                     {
                         if (npcList[i].varOperator.Contains("True"))
-                            helpstring = "TRUE";
+                            comparison = "TRUE";
                         if (npcList[i].varOperator.Contains("False"))
-                            helpstring = "FALSE";
+                            comparison = "FALSE";
 
                         // With variableName "door" and a "True" operator, this gives "if(door ==
                         // TRUE) ent_remove(me);".
-                        @if = "if(" + npcList[i].variableName + " == " + helpstring + ") ent_remove(me);";
+                        removeLine = "if(" + npcList[i].variableName + " == " + comparison + ") ent_remove(me);";
                     }
                     else
                     {
                         if (npcList[i].varOperator.Contains("equal to"))
-                            helpstring = " == ";
+                            comparison = " == ";
                         if (npcList[i].varOperator.Contains("smaller"))
-                            helpstring = " < ";
+                            comparison = " < ";
                         if (npcList[i].varOperator.Contains("bigger"))
-                            helpstring = " > ";
+                            comparison = " > ";
                         // With variableName "gold", a "bigger" operator and variableValue 100,
                         // this gives "if(gold > 100) ent_remove(me);".
-                        @if = "if(" + npcList[i].variableName + helpstring + npcList[i].variableValue + ") ent_remove(me);";
+                        removeLine = "if(" + npcList[i].variableName + comparison + npcList[i].variableValue + ") ent_remove(me);";
                     }
                 }
                 else
-                    @if = "";
+                    removeLine = "";
 
                 // There are two shapes of output. NPCs that are talked to become an action in
                 // customNPCs.c, with a global ENTITY pointer declared in customEntities.c. NPCs
@@ -111,28 +111,28 @@ namespace DalviNia
                     // block. That block is entered only on the enter key, while no shop, menu or
                     // cutscene is active, and within 140 units of the player. The block is left
                     // open here and closed at the final append.
-                    npcs = "\r\n ENTITY* ent_" + npcList[i].name + ";\r\naction " + npcList[i].name + "() { \r\nvar anim_percent = 0; \tent_" + npcList[i].name + "= me;\r\n\twhile(1){\r\n            wait(1);\t\t\r\n\t        anim_percent += " + npcList[i].npcAnimationSpeed + "*time_step; \r\n\t        ent_animate(me,\"" + npcList[i].npcAnimation + "\",anim_percent,ANM_CYCLE); \r\n\t\t \t" + @if + "" + "\r\n\t\t        if(key_enter && shop == FALSE && menu_on == FALSE && cutscene == FALSE && vec_dist(player.x, my.x)<140){\r\n\t\t\t       "; itemFile.Append("customNPCs.c", npcs);
+                    npcScript = "\r\n ENTITY* ent_" + npcList[i].name + ";\r\naction " + npcList[i].name + "() { \r\nvar anim_percent = 0; \tent_" + npcList[i].name + "= me;\r\n\twhile(1){\r\n            wait(1);\t\t\r\n\t        anim_percent += " + npcList[i].npcAnimationSpeed + "*time_step; \r\n\t        ent_animate(me,\"" + npcList[i].npcAnimation + "\",anim_percent,ANM_CYCLE); \r\n\t\t \t" + removeLine + "" + "\r\n\t\t        if(key_enter && shop == FALSE && menu_on == FALSE && cutscene == FALSE && vec_dist(player.x, my.x)<140){\r\n\t\t\t       "; itemFile.Append("customNPCs.c", npcScript);
                     itemFile.Append("customNPCs.c", "\n");
                     // Contains is used here, while the touch branch compares with != "No Binding
                     // Event", so both treat the same text differently.
                     if (!npcList[i].npcsBindingEvent.Contains("No Binding Event"))
                     {
-                        // This is a linear search by name. If no event matches, testint ends equal
-                        // to eventList.Count, so the call made below names a number one past the
-                        // last event.
-                        for (testint = 0; testint < eventList.Count; testint++)
-                            if (eventList[testint].name == npcList[i].npcsBindingEvent)
+                        // This is a linear search by name. If no event matches, eventIndex ends
+                        // equal to eventList.Count, so the call made below names a number one past
+                        // the last event.
+                        for (eventIndex = 0; eventIndex < eventList.Count; eventIndex++)
+                            if (eventList[eventIndex].name == npcList[i].npcsBindingEvent)
                                 break;
 
                         // Generated event names are 1-based and zero-padded: list index 0 becomes
                         // event_001, and index 4 becomes event_005.
-                        int testint2 = testint + 1;
+                        int eventNumber = eventIndex + 1;
                         // The padding width follows the event's number, as its fullID does:
                         // event_009, then event_010.
-                        if (testint < 9)
-                            itemFile.Append("customNPCs.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n");
+                        if (eventIndex < 9)
+                            itemFile.Append("customNPCs.c", "event_00" + eventNumber + "(); wait_for(event_00" + eventNumber + ");\r\n");
                         else
-                            itemFile.Append("customNPCs.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n");
+                            itemFile.Append("customNPCs.c", "event_0" + eventNumber + "(); wait_for(event_0" + eventNumber + ");\r\n");
                     }
                     // Closes, in order, the key-and-distance if, the while loop and the action.
                     itemFile.Append("customNPCs.c", "}\r\n           }\r\n}");
@@ -144,29 +144,29 @@ namespace DalviNia
                     // funcBool<name> is reset at the top of every pass and set on the first
                     // EVENT_PUSH. This keeps the bound event from being started twice within one
                     // pass.
-                    npcs = "bool funcBool" + npcList[i].name + " = FALSE;\r\nfunction func_" + npcList[i].name + "() { \r\nwhile(1){ \r\nfuncBool" + npcList[i].name + " = FALSE;\r\n   if(event_type == EVENT_PUSH){\r\n\t if(funcBool" + npcList[i].name + " == FALSE){ \r\n        funcBool" + npcList[i].name + " = TRUE;\r\n\t\t\t       ";
-                    itemFile.Append("customTouchEvent.c", npcs);
+                    npcScript = "bool funcBool" + npcList[i].name + " = FALSE;\r\nfunction func_" + npcList[i].name + "() { \r\nwhile(1){ \r\nfuncBool" + npcList[i].name + " = FALSE;\r\n   if(event_type == EVENT_PUSH){\r\n\t if(funcBool" + npcList[i].name + " == FALSE){ \r\n        funcBool" + npcList[i].name + " = TRUE;\r\n\t\t\t       ";
+                    itemFile.Append("customTouchEvent.c", npcScript);
                     itemFile.Append("customTouchEvent.c", "\n");
                     if (npcList[i].npcsBindingEvent != "No Binding Event")
                     {
-                        for (testint = 0; testint < eventList.Count; testint++)
-                            if (eventList[testint].name == npcList[i].npcsBindingEvent)
+                        for (eventIndex = 0; eventIndex < eventList.Count; eventIndex++)
+                            if (eventList[eventIndex].name == npcList[i].npcsBindingEvent)
                                 break;
 
-                        int testint2 = testint + 1;
+                        int eventNumber = eventIndex + 1;
                         // After the event finishes, the generated function waits and then
                         // returns. Without a binding event only the closing braces are written.
-                        if (testint < 9)
-                            itemFile.Append("customTouchEvent.c", "event_00" + testint2 + "(); wait_for(event_00" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
+                        if (eventIndex < 9)
+                            itemFile.Append("customTouchEvent.c", "event_00" + eventNumber + "(); wait_for(event_00" + eventNumber + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
                         else
-                            itemFile.Append("customTouchEvent.c", "event_0" + testint2 + "(); wait_for(event_0" + testint2 + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
+                            itemFile.Append("customTouchEvent.c", "event_0" + eventNumber + "(); wait_for(event_0" + eventNumber + ");\r\n\t\t\t\twait(-1);\r\n\t\t\t\treturn;\r\n\r\n\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
                     }
                     else
                         itemFile.Append("customTouchEvent.c", "\t\t\t\twait(1);\r\n\t\t\t} \r\n\t\t\twait(1);\r\n\t\t}\t\r\nwait(1);\r\n\t}\r\n}");
 
                     // onTouch_<name> enables push events, puts the entity in group 2, and assigns
                     // func_<name> as its event handler again on every frame.
-                    npcs = "\r\n action onTouch_" + npcList[i].name + "() { \r\n\tmy.emask = ENABLE_PUSH;\r\n\t\tmy.push = 1;\r\n\t\tmy.group = 2;\r\n\t\t\r\n\t\twhile(1){\r\n\t\t\twait(1);\r\n\t my.event = func_" + npcList[i].name + "; \r\n\t        }}\r\n\t\t\t       "; itemFile.Append("customTouchEvent.c", npcs);
+                    npcScript = "\r\n action onTouch_" + npcList[i].name + "() { \r\n\tmy.emask = ENABLE_PUSH;\r\n\t\tmy.push = 1;\r\n\t\tmy.group = 2;\r\n\t\t\r\n\t\twhile(1){\r\n\t\t\twait(1);\r\n\t my.event = func_" + npcList[i].name + "; \r\n\t        }}\r\n\t\t\t       "; itemFile.Append("customTouchEvent.c", npcScript);
                     itemFile.Append("customTouchEvent.c", "\n");
 
 
@@ -181,13 +181,13 @@ namespace DalviNia
 
 
         /// <summary>
-        /// Writes the command list of eventList[checkCounter] into customNPCs.c as engine script.
+        /// Writes the command list of eventList[eventIndex] into customNPCs.c as engine script.
         /// Each command is recognised by its leading text. The tests are independent ifs, so one
         /// string can produce output from every prefix it matches. The index and help variables are
         /// shared between commands, and each branch must set what it uses. When IndexOf finds
         /// nothing it returns -1, so "+ 1" becomes 0.
         /// </summary>
-        private void writeEventNPCScriptToFile(int checkCounter)
+        private void writeEventNPCScriptToFile(int eventIndex)
         {
             int findTextEndM = 0;
             int findTextEnd = 0;
@@ -208,7 +208,7 @@ namespace DalviNia
             string helpString5 = "";
             string helpString6 = "";
 
-            foreach (string eventCommands in eventList[checkCounter].eventCommands)
+            foreach (string eventCommands in eventList[eventIndex].eventCommands)
             {
 
 
@@ -763,7 +763,7 @@ namespace DalviNia
 
                 if (eventCommands.StartsWith("--Learn Skill--") == true)
                 {
-                    string testskill = "";
+                    string skillID = "";
 
                     findTextEnd = eventCommands.IndexOf("|") + 1;
                     findTextEnd3 = eventCommands.LastIndexOf("|");
@@ -781,24 +781,24 @@ namespace DalviNia
                     // The level is given 1-based and written 0-based, so 1 becomes 0. int.Parse
                     // throws on text that is not a number, which ends the write part-way through
                     // the event.
-                    int testint5 = int.Parse(helpString5) - 1;
+                    int spellLevel = int.Parse(helpString5) - 1;
                     helpString6 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
 
-                    // If no skill matches, testskill stays empty in the call.
+                    // If no skill matches, skillID stays empty in the call.
                     foreach (Skills sk in skillList)
                     {
                         if (sk.name == helpString6)
                         {
                             if (sk.id < 10)
-                                testskill = "skill_00" + sk.id;
+                                skillID = "skill_00" + sk.id;
                             if (sk.id > 9)
-                                testskill = "skill_0" + sk.id;
+                                skillID = "skill_0" + sk.id;
                             break;
                         }
 
                     }
 
-                    itemFile.Append("customNPCs.c", "learn_Spell(" + helpString4 + "," + testskill + "," + testint5 + ");" + "\r\n");
+                    itemFile.Append("customNPCs.c", "learn_Spell(" + helpString4 + "," + skillID + "," + spellLevel + ");" + "\r\n");
                 }
 
 

@@ -114,15 +114,15 @@ namespace DalviNia
         /// </summary>
         private void loadMenu_Click(object sender, EventArgs e)
         {
-            OpenFileDialog myStream = new OpenFileDialog();
-            myStream.Filter = "Yume Project (*.yrpg)|*.yrpg";
+            OpenFileDialog openProjectDialog = new OpenFileDialog();
+            openProjectDialog.Filter = "Yume Project (*.yrpg)|*.yrpg";
             // The filter string defines a single entry, so index 2 has no matching filter.
-            myStream.FilterIndex = 2;
-            myStream.RestoreDirectory = true;
+            openProjectDialog.FilterIndex = 2;
+            openProjectDialog.RestoreDirectory = true;
 
-            if (myStream.ShowDialog() == DialogResult.OK)
+            if (openProjectDialog.ShowDialog() == DialogResult.OK)
             {
-                pathSave = myStream.FileName;
+                pathSave = openProjectDialog.FileName;
                 SaveBlog saveBlog = DeserializeXmlToBlog(pathSave);
                 heroList.Items.Clear();
                 enemyListBox.Items.Clear();

@@ -704,13 +704,13 @@ namespace DalviNia
             File.WriteAllText(file, string.Join(newLine, lines));
         }
 
-        private void writeHeroesInCombo()
+        private void writeHeroesInList()
         {
             for (int i = 0; i < heroesList.Count; i++)
                 heroList.Items[i] = heroesList[i].name;
         }
 
-        private void writeEnemiesInCombo()
+        private void writeEnemiesInList()
         {
             for (int i = 0; i < enemiesList.Count; i++)
                 enemyListBox.Items[i] = enemiesList[i].name;
@@ -835,7 +835,7 @@ namespace DalviNia
             heroWater[index] = WATERHero.Value;
             heroWind[index] = WINDHero.Value;
 
-            writeHeroesInCombo();
+            writeHeroesInList();
         }
         #endregion
         #endregion
@@ -868,7 +868,7 @@ namespace DalviNia
                 enemiesList[index].WIND = windEnemie.Value;
                 enemiesList[index].STR = enemyPhysic.Value;
 
-                writeEnemiesInCombo();
+                writeEnemiesInList();
         }
             #endregion
         #endregion
@@ -1598,8 +1598,8 @@ namespace DalviNia
 
         private void ApplyStdModel_Click(object sender, EventArgs e)
         {
-            var index4 = enemyListBox.SelectedIndex;
-            enemiesList[index4].enemymodel = EnemyModelString.Text;
+            var index = enemyListBox.SelectedIndex;
+            enemiesList[index].enemymodel = EnemyModelString.Text;
 
         }
 
@@ -1711,13 +1711,13 @@ namespace DalviNia
             {
 
                 mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
-                varList.allVars.Add(mediaFile.RemoveLete(varName));
+                varList.allVars.Add(mediaFile.TrimEntry(varName));
                 varList.allValues.Add(VarManagement.varValue.Value);
-                VarManagement.VarBox.Items.Add(mediaFile.RemoveLete(varName));
+                VarManagement.VarBox.Items.Add(mediaFile.TrimEntry(varName));
                 VarManagement.listBox1.Items.Add(VarManagement.varValue.Value);
-                varListNPC.Items.Add(mediaFile.RemoveLete(varName));
+                varListNPC.Items.Add(mediaFile.TrimEntry(varName));
 
-                doWhile.varChoose.Items.Add(mediaFile.RemoveLete(varName));
+                doWhile.varChoose.Items.Add(mediaFile.TrimEntry(varName));
             }
             else
             {
@@ -1877,10 +1877,10 @@ namespace DalviNia
 
             ; //Normal Item
 
-            // IIC is read after the new name was added to item_ListBox, so it counts that item.
-            // The first item written gets suffix 1, not 0. For example, with 3 names already
+            // itemNumber is read after the new name was added to item_ListBox, so it counts that
+            // item. The first item written gets suffix 1, not 0. For example, with 3 names already
             // listed the new item gets "ITEMMP4".
-            int IIC = item_ListBox.Items.Count;
+            int itemNumber = item_ListBox.Items.Count;
 
             itemName = item_Name_Box.Text;
             itemInfo = item_Information_Box.Text;
@@ -1963,10 +1963,10 @@ namespace DalviNia
 
             editContent = File.ReadAllLines("resources/ItemC/Items.c");//string
             itemFile.textWriter1p("Items.c", "//Itemlist", "SCENE* Save_Items()" + "\r\n{ //Itemsave");
-            itemFile.writeItems(itemNameSettings[itemcount] + "" + IIC, item_Name_Box.Text);
+            itemFile.writeItems(itemNameSettings[itemcount] + "" + itemNumber, item_Name_Box.Text);
             itemFile.writeItems("" + itemTypeSettings[itemcount] + "", "" + itemType + "");
-            itemFile.writeItems("ITEMMP" + "" + IIC, item_mp_Effect.Value.ToString());
-            itemFile.writeItems("ITEMHP" + "" + IIC, item_hp_Effect.Value.ToString());
+            itemFile.writeItems("ITEMMP" + "" + itemNumber, item_mp_Effect.Value.ToString());
+            itemFile.writeItems("ITEMHP" + "" + itemNumber, item_hp_Effect.Value.ToString());
 
             itemFile.textWriter2p("Items.c", "", "\"" + item_Information_Box.Text + "\";" + itemUsage + "\r\n\r\n//mardtest");
             itemFile.textWriter2p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + weaponBonus + ";" + item_Information_Box.Text + ";" + itemUsage + "\r\n\"");
@@ -1978,8 +1978,8 @@ namespace DalviNia
                 // Both branches write the same item line. The only differences are the space after
                 // "\r\n" and the extra TARGET entry in the non-party branch.
                 itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");//1
-                itemFile.writeItems("ITEM_MALUS" + IIC, "Target");
-                itemFile.writeItems("ITEM_BASE" + IIC, item_Name_Box.Text);
+                itemFile.writeItems("ITEM_MALUS" + itemNumber, "Target");
+                itemFile.writeItems("ITEM_BASE" + itemNumber, item_Name_Box.Text);
             }
             else
             {
@@ -1987,11 +1987,12 @@ namespace DalviNia
                 itemFile.writeItems("TARGET", "1");
 
                 itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n" + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");
-                itemFile.writeItems("ITEM_MALUS" + IIC, "Target");
-                itemFile.writeItems("ITEM_BASE" + IIC, item_Name_Box.Text);
+                itemFile.writeItems("ITEM_MALUS" + itemNumber, "Target");
+                itemFile.writeItems("ITEM_BASE" + itemNumber, item_Name_Box.Text);
 
             }
-            // The stored count is the list box count after this item was added, so it matches IIC.
+            // The stored count is the list box count after this item was added, so it matches
+            // itemNumber.
             itemFile.writeItems("ITEM_AMOUNT", Convert.ToString(item_ListBox.Items.Count));
         }
 
@@ -2039,10 +2040,10 @@ namespace DalviNia
         {
             var index = shopList_Box.SelectedIndex;
             shopList[index].shopName = shopName.Text;
-            int tempInt = shopList[index].getLength();
+            int itemCount = shopList[index].getLength();
             // itemarg is a field and starts empty on each call, so it holds this shop's items.
             itemarg = "";
-            for (int i = 0; i < tempInt; i++)
+            for (int i = 0; i < itemCount; i++)
             {
                 // Entries are separated by " ; ", with a leading separator as well.
                 itemarg = itemarg + " ; " + shopList[index].includedList[i];

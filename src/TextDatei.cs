@@ -81,7 +81,7 @@ namespace DalviNia
         /// <summary>
         /// Returns the entry's text without the blanks and line breaks around it.
         /// </summary>
-        public string RemoveLete(object entry)
+        public string TrimEntry(object entry)
         {
             return Convert.ToString(entry).Trim();
         }
