@@ -390,13 +390,10 @@ namespace DalviNia
         private void button7_Click(object sender, EventArgs e)
         {
 
-            string fileName = string.Empty;
-
             OpenFileDialog fileDiag = new OpenFileDialog();
             fileDiag.Filter = "Battle Face (*.png)|*.png";
 
-            if (fileDiag.ShowDialog() == DialogResult.OK)
-                fileName = fileDiag.FileName;
+            fileDiag.ShowDialog();
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -667,11 +664,9 @@ namespace DalviNia
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Question);
             // Apply rebuilds the shared Animation list from scratch: when it already holds entries
-            // it is swapped for this empty list, so the indexes below refer only to values added
+            // it is swapped for a new empty list, so the indexes below refer only to values added
             // in this call. When it is empty it is filled in place.
-            List<string> Holder = new List<string>();
-
-            if (Animation.Count > 0) Animation = Holder;
+            if (Animation.Count > 0) Animation = new List<string>();
 
             // This keeps only the part after the last backslash, so "C:\maps\town.wmb" becomes
             // "town.wmb". With no backslash LastIndexOf returns -1, and the whole text is kept,
@@ -774,8 +769,6 @@ namespace DalviNia
             else
                 searchAndPaste(actorFile, "JRPG_Template.c", "p3.active =", "p3.active = FALSE;");
 
-            string[] filter = new string[] { "0", "1", "4", "9" };
-            Regex ex = new Regex(@"d3d_antialias = ^[0-9]+$;");
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* player_walk", "STRING* player_walk = \"" + Animation[21] + "\";");
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* player_Running", "STRING* player_Running = \"" + Animation[23] + "\";");
             searchAndPaste(animationFile, "StringManipulation.c", "STRING* player_Idle", "STRING* player_Idle = \"" + Animation[22] + "\";");

@@ -102,59 +102,34 @@ namespace DalviNia
         {
             if (skill_ListBox.SelectedIndex > -1 && skillList[skill_ListBox.SelectedIndex] != null)
             {
-                // Every value is read into a local before any control is set. Setting a control
-                // can raise its own change handler.
-                string skillName = skillList[skill_ListBox.SelectedIndex].name;
-                string skillInfo = skillList[skill_ListBox.SelectedIndex].information;
-                decimal skillHP = skillList[skill_ListBox.SelectedIndex].hp_Effect;
-                decimal skillMp = skillList[skill_ListBox.SelectedIndex].mp_Consume;
-                decimal skillPhysical = skillList[skill_ListBox.SelectedIndex].physical_Effect;
-                decimal skillFire = skillList[skill_ListBox.SelectedIndex].fire_Effect;
-                decimal skillWater = skillList[skill_ListBox.SelectedIndex].water_Effect;
-                decimal skillWind = skillList[skill_ListBox.SelectedIndex].wind_Effect;
-                decimal skillEarth = skillList[skill_ListBox.SelectedIndex].earth_Effect;
-                decimal skilllVLW = skillList[skill_ListBox.SelectedIndex].lvl;
-                decimal skillAni = skillList[skill_ListBox.SelectedIndex].animation;
-                bool skillFIRE = skillList[skill_ListBox.SelectedIndex].FIRE;
-                bool skillWATER = skillList[skill_ListBox.SelectedIndex].WATER;
-                bool skillWIND = skillList[skill_ListBox.SelectedIndex].WIND;
-                bool skillEARTH = skillList[skill_ListBox.SelectedIndex].EARTH;
-                bool skillWM = skillList[skill_ListBox.SelectedIndex].whiteMagic;
-                bool skillBM = skillList[skill_ListBox.SelectedIndex].blackMagic;
-                bool skillAntidote = skillList[skill_ListBox.SelectedIndex].antidote;
-                bool skillEyedrops = skillList[skill_ListBox.SelectedIndex].eyedrops;
-                bool skillAwakeMaker = skillList[skill_ListBox.SelectedIndex].awakemaker;
-                bool skillLifeMaker = skillList[skill_ListBox.SelectedIndex].lifemaker;
-                bool skillDesilence = skillList[skill_ListBox.SelectedIndex].desilence;
-                bool skillPartycast = skillList[skill_ListBox.SelectedIndex].partycast;
-                skill_Name.Text = skillName;
-                skill_Info.Text = skillInfo;
+                skill_Name.Text = skillList[skill_ListBox.SelectedIndex].name;
+                skill_Info.Text = skillList[skill_ListBox.SelectedIndex].information;
                 // NumericUpDown.Value throws ArgumentOutOfRangeException when a stored value lies
                 // outside the control's Minimum/Maximum, so the stored ranges must fit the
                 // controls.
-                skill_HP_Effect.Value = skillHP;
-                skill_MP.Value = skillMp;
-                skill_Physical.Value = skillPhysical;
-                skill_Fire.Value = skillFire;
-                skill_Water.Value = skillWater;
-                skill_Wind.Value = skillWind;
-                skill_Earth.Value = skillEarth;
-                skill_lvl.Value = skilllVLW;
-                skill_Animation.Value = skillAni;
+                skill_HP_Effect.Value = skillList[skill_ListBox.SelectedIndex].hp_Effect;
+                skill_MP.Value = skillList[skill_ListBox.SelectedIndex].mp_Consume;
+                skill_Physical.Value = skillList[skill_ListBox.SelectedIndex].physical_Effect;
+                skill_Fire.Value = skillList[skill_ListBox.SelectedIndex].fire_Effect;
+                skill_Water.Value = skillList[skill_ListBox.SelectedIndex].water_Effect;
+                skill_Wind.Value = skillList[skill_ListBox.SelectedIndex].wind_Effect;
+                skill_Earth.Value = skillList[skill_ListBox.SelectedIndex].earth_Effect;
+                skill_lvl.Value = skillList[skill_ListBox.SelectedIndex].lvl;
+                skill_Animation.Value = skillList[skill_ListBox.SelectedIndex].animation;
                 // These four element boxes clear each other in their own handlers. If more than
                 // one stored flag is true, only the one applied last stays checked.
-                skill_TFIRE.Checked = skillFIRE;
-                skill_TWATER.Checked = skillWATER;
-                skill_TWIND.Checked = skillWIND;
-                skill_TEARTH.Checked = skillEARTH;
-                skill_WM.Checked = skillWM;
-                skill_BM.Checked = skillBM;
-                skill_Poison.Checked = skillAntidote;
-                skill_Blind.Checked = skillEyedrops;
-                skill_Sleep.Checked = skillAwakeMaker;
-                skill_Weak.Checked = skillLifeMaker;
-                skill_Silence.Checked = skillDesilence;
-                skill_Partycast.Checked = skillPartycast;
+                skill_TFIRE.Checked = skillList[skill_ListBox.SelectedIndex].FIRE;
+                skill_TWATER.Checked = skillList[skill_ListBox.SelectedIndex].WATER;
+                skill_TWIND.Checked = skillList[skill_ListBox.SelectedIndex].WIND;
+                skill_TEARTH.Checked = skillList[skill_ListBox.SelectedIndex].EARTH;
+                skill_WM.Checked = skillList[skill_ListBox.SelectedIndex].whiteMagic;
+                skill_BM.Checked = skillList[skill_ListBox.SelectedIndex].blackMagic;
+                skill_Poison.Checked = skillList[skill_ListBox.SelectedIndex].antidote;
+                skill_Blind.Checked = skillList[skill_ListBox.SelectedIndex].eyedrops;
+                skill_Sleep.Checked = skillList[skill_ListBox.SelectedIndex].awakemaker;
+                skill_Weak.Checked = skillList[skill_ListBox.SelectedIndex].lifemaker;
+                skill_Silence.Checked = skillList[skill_ListBox.SelectedIndex].desilence;
+                skill_Partycast.Checked = skillList[skill_ListBox.SelectedIndex].partycast;
 
                 // fullID is rebuilt from id on each selection. Examples: 7 gives "skill_007", 42
                 // gives "skill_042", 123 gives "skill_0123".

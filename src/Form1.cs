@@ -515,14 +515,14 @@ namespace DalviNia
             Bool_Management.addBool.Click += new EventHandler(addBool_Click);
             VarManagement.addVar.Click += new EventHandler(addVar_Click);
             
-            // The returned contents are held only in locals and are not used after the
-            // constructor. Each call still requires its file to be readable at startup.
-            var panelStream = panelFile.ReadFile("panel.h");
-            var mediaStream = mediaFile.ReadFile("media.c");
-            var actorStream = actorFile.ReadFile("actors.c");
-            var templateStream = actorFile.ReadFile("JRPG_Template.c");
-            var itemStream = itemFile.ReadFile("Items.c");
-            var animationStream = animationFile.ReadFile("StringManipulation.c");
+            // The returned contents are not used. Each call still requires its file to be readable
+            // at startup.
+            panelFile.ReadFile("panel.h");
+            mediaFile.ReadFile("media.c");
+            actorFile.ReadFile("actors.c");
+            actorFile.ReadFile("JRPG_Template.c");
+            itemFile.ReadFile("Items.c");
+            animationFile.ReadFile("StringManipulation.c");
 
 
                                 //Content of Dropdown Music-list
@@ -753,8 +753,7 @@ namespace DalviNia
         #region Cofiguration stuff
         private void configFile_Read()
         {
-                string configString = File.ReadAllText("ini.txt");
-                string[] configSplitString = configString.Split(','); ;
+                File.ReadAllText("ini.txt");
 
                 
 
@@ -790,17 +789,11 @@ namespace DalviNia
 
         private void loadProject()
         {
-            string pat = Directory.GetParent(Application.StartupPath).ToString();
             openFileDialog1.FileName = "Projectini";
             openFileDialog1.DefaultExt = ".ini";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var configFile = openFileDialog1.FileName;
-                var configStream = this.actorFile.ReadFile(configFile);
-                // A file with no commas still yields one element, so cfgArr[0] is always present.
-                var cfgArr = configStream.Split(',');
-                var headlineContent = cfgArr[0];
-
+                this.actorFile.ReadFile(openFileDialog1.FileName);
             }
         }
         #endregion
@@ -940,9 +933,6 @@ namespace DalviNia
 
             private void Form1_FormClosing(object sender, FormClosingEventArgs e)
             {
-                // This creates a second Form1, which runs its constructor and reads all its files
-                // again. The instance is not used.
-                Form1 RALTERELTask = new Form1();
                 if (MessageBox.Show("Do you wish to close RALTERELTask?", "RPG Engine", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     // Cancelling keeps the form open. Closing goes ahead only when the answer is
@@ -955,8 +945,6 @@ namespace DalviNia
             {
                 try
                 {
-
-                    DialogResult result;
                     // Opens the file through the shell with its associated program. A missing file
                     // raises Win32Exception, which is shown like the other failure.
                     Process.Start("Acknex Configfile.txt");
@@ -1023,7 +1011,6 @@ namespace DalviNia
 
         private void button19_Click(object sender, EventArgs e)
         {
-            var index = equip_ListBox.SelectedIndex;
             weapon_Name.Text = equip_ListBox.SelectedItem.ToString();
         }
         #endregion
@@ -1053,14 +1040,14 @@ namespace DalviNia
             expEnemy.Value = enemiesList[index].cur_EXP;
             enemyPhysic.Value = enemiesList[index].STR;
             EnemyModelString.Text = enemiesList[index].enemymodel;
-            maxHPEnemie.Value = (decimal) enemiesList[index].max_HP;
-            defEnemie.Value = (decimal) enemiesList[index].DEF;
-            mindEnemie.Value = (decimal) enemiesList[index].GST;
-            intEnemie.Value = (decimal) enemiesList[index].INT;
-            fireEnemie.Value = (decimal) enemiesList[index].FIRE;
-            earthEnemie.Value = (decimal) enemiesList[index].EARTH;
-            waterEnemie.Value = (decimal) enemiesList[index].WATER;
-            windEnemie.Value = (decimal) enemiesList[index].WIND;
+            maxHPEnemie.Value = enemiesList[index].max_HP;
+            defEnemie.Value = enemiesList[index].DEF;
+            mindEnemie.Value = enemiesList[index].GST;
+            intEnemie.Value = enemiesList[index].INT;
+            fireEnemie.Value = enemiesList[index].FIRE;
+            earthEnemie.Value = enemiesList[index].EARTH;
+            waterEnemie.Value = enemiesList[index].WATER;
+            windEnemie.Value = enemiesList[index].WIND;
         }
 
         private void button20_Click(object sender, EventArgs e)
@@ -1566,7 +1553,6 @@ namespace DalviNia
             // selection it becomes "-1".
             event_ID.Text = Convert.ToString(event_ListBox.SelectedIndex);
             workCounter = workCounter + 1;
-            var index2 = event_ListBox.SelectedIndex;
         }
 
 
@@ -1664,10 +1650,7 @@ namespace DalviNia
         private void addBool_Click(object sender, EventArgs e)
         {
             string bool1;
-            int count;
-            int index = Bool_Management.BoolBox.SelectedIndex;
             bool1 = Bool_Management.boolName.Text;
-            count = Bool_Management.BoolBox.Items.Count;
 
             // Adding is allowed while there are fewer than 16 entries. The window lists each bool
             // as its name and value, the NPC panel and Do While offer its name.
@@ -1698,11 +1681,10 @@ namespace DalviNia
 
         private void addVar_Click(object sender, EventArgs e)
         {
-            string varName, varLabel, defineLine, defineEntry;
+            string varName, defineLine, defineEntry;
             int index;
             index = VarManagement.VarBox.SelectedIndex;
             varName = VarManagement.varName.Text;
-            varLabel = "Var_" + varName;
             defineLine = "#define Var_" + varName;
             defineEntry = "\r\n" + defineLine;
 
@@ -1710,7 +1692,7 @@ namespace DalviNia
             if (VarManagement.VarBox.Items.Count < 256)
             {
 
-                mediaFile.WriteFileSecondLine("media.h", "#define Var_" + varName, index, defineEntry);
+                mediaFile.WriteFileSecondLine("media.h", defineLine, index, defineEntry);
                 varList.allVars.Add(mediaFile.TrimEntry(varName));
                 varList.allValues.Add(VarManagement.varValue.Value);
                 VarManagement.VarBox.Items.Add(mediaFile.TrimEntry(varName));
@@ -2021,7 +2003,6 @@ namespace DalviNia
         private void button14_Click(object sender, EventArgs e)
         {
             var index = shopList_Box.SelectedIndex;
-            string key = shopList_Box.SelectedItem.ToString();
             shopName.Text = shopList[index].shopName;
             shopwed.Text = shopList[index].shopWed;
             itemListShop.SelectedItem = shopList[index].itemListShop;
