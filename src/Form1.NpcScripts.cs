@@ -208,12 +208,12 @@ namespace DalviNia
             string helpString5 = "";
             string helpString6 = "";
 
-            foreach (string eventCommands in eventList[eventIndex].eventCommands)
+            foreach (string command in eventList[eventIndex].eventCommands)
             {
 
 
 
-                if (eventCommands.StartsWith("--Dialog--") == true)
+                if (command.StartsWith("--Dialog--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "dialog_On(\"");
@@ -223,8 +223,8 @@ namespace DalviNia
                     // The dialog text runs from just after the first quote up to, but not
                     // including, the last character. This expects the command to end with the
                     // closing quote, so --Dialog-- "Hello" gives Hello.
-                    findTextEnd = eventCommands.IndexOf("\"") + 1;
-                    helpString = eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd - 1);
+                    findTextEnd = command.IndexOf("\"") + 1;
+                    helpString = command.Substring(findTextEnd, command.Length - findTextEnd - 1);
                     itemFile.Append("customNPCs.c", helpString + "\");");
                     itemFile.Append("customNPCs.c", "wait_for(dialog_On);");
                     itemFile.Append("customNPCs.c", "\r\n");
@@ -232,15 +232,15 @@ namespace DalviNia
 
                 }
 
-                if (eventCommands.StartsWith("--Show Name") == true)
+                if (command.StartsWith("--Show Name") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "get_Name(\"");
 
 
 
-                    findTextEnd = eventCommands.IndexOf("\"") + 1;
-                    helpString = eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd - 1);
+                    findTextEnd = command.IndexOf("\"") + 1;
+                    helpString = command.Substring(findTextEnd, command.Length - findTextEnd - 1);
                     itemFile.Append("customNPCs.c", helpString + "\");");
                     itemFile.Append("customNPCs.c", "wait_for(get_Name);");
                     itemFile.Append("customNPCs.c", "\r\n");
@@ -249,69 +249,69 @@ namespace DalviNia
                 }
 
                 // Choice_On commands are written out verbatim as the call itself.
-                if (eventCommands.StartsWith("Choice_On") == true)
+                if (command.StartsWith("Choice_On") == true)
                 {
-                    itemFile.Append("customNPCs.c", eventCommands + ";");
+                    itemFile.Append("customNPCs.c", command + ";");
                     itemFile.Append("customNPCs.c", "wait_for(Choice_On);");
 
                 }
                 // A choice opens a block on choosenB == 0 and marks switches[0]. "Choice 02"
                 // closes that block and opens one for choosenB == 1. "End of Choice" closes the
                 // last block, so the three must come in this order.
-                if (eventCommands.StartsWith("--Choice 01--") == true)
+                if (command.StartsWith("--Choice 01--") == true)
                 {
                     itemFile.Append("customNPCs.c", "\r\nif (choosenB == 0){\r\n switches[0]= 1;\r\n");
 
 
                 }
-                if (eventCommands.StartsWith("--Choice 02--") == true)
+                if (command.StartsWith("--Choice 02--") == true)
                 {
                     itemFile.Append("customNPCs.c", "}\r\n if (choosenB == 1){\r\n switches[1]= 1;\r\n");
 
 
                 }
-                if (eventCommands.StartsWith("--End of Choice--") == true)
+                if (command.StartsWith("--End of Choice--") == true)
                 {
                     itemFile.Append("customNPCs.c", "}\r\n");
 
 
                 }
 
-                if (eventCommands.StartsWith("--Play Music--") == true)
+                if (command.StartsWith("--Play Music--") == true)
                 {
 
 
                     // The first <...> is the file name and is quoted in the output. The last <...>
                     // is taken up to the final character, which is dropped, so the command must
                     // end with '>'.
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
-                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.Length;
-                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
-                    helpString2 = eventCommands.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
+                    findTextEnd3 = command.LastIndexOf("<") + 1;
+                    findTextEnd4 = command.Length;
+                    helpString = command.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = command.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
                     itemFile.Append("customNPCs.c", "play_Music(\"" + helpString + "\"," + helpString2 + ");\r\n");
 
 
                 }
 
-                if (eventCommands.StartsWith("--Wait for X Seconds") == true)
+                if (command.StartsWith("--Wait for X Seconds") == true)
                 {
 
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
                     // The amount is written as wait(-n).
-                    helpString = eventCommands.Substring(findTextEnd, (findTextEnd2) - findTextEnd);
+                    helpString = command.Substring(findTextEnd, (findTextEnd2) - findTextEnd);
                     itemFile.Append("customNPCs.c", "wait(-" + helpString + ");\r\n");
 
 
                 }
 
-                if (eventCommands.StartsWith("--Freeze World") == true)
+                if (command.StartsWith("--Freeze World") == true)
                 {
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                         itemFile.Append("customNPCs.c", "freeze_movement = TRUE;\r\n");
                     else
                         itemFile.Append("customNPCs.c", "freeze_movement = FALSE;\r\n");
@@ -319,10 +319,10 @@ namespace DalviNia
 
                 }
 
-                if (eventCommands.StartsWith("--Allow Menu") == true)
+                if (command.StartsWith("--Allow Menu") == true)
                 {
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                         itemFile.Append("customNPCs.c", "menu_activated = TRUE;\r\n");
                     else
                         itemFile.Append("customNPCs.c", "menu_activated = FALSE;\r\n");
@@ -330,40 +330,40 @@ namespace DalviNia
 
                 }
 
-                if (eventCommands.StartsWith("--Detint") == true)
+                if (command.StartsWith("--Detint") == true)
                 {
 
                     // Detint passes the last bracketed value first and the first bracketed value
                     // second.
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
-                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.LastIndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
+                    findTextEnd3 = command.LastIndexOf("<") + 1;
+                    findTextEnd4 = command.LastIndexOf(">");
 
-                    itemFile.Append("customNPCs.c", "detint_Screen(" + eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
-                    eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(detint_Screen);\r\n");
+                    itemFile.Append("customNPCs.c", "detint_Screen(" + command.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
+                    command.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(detint_Screen);\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Tint") == true)
+                if (command.StartsWith("--Tint") == true)
                 {
 
                     // The text between the first and last '|' becomes a quoted string argument
                     // ahead of the two bracketed values.
-                    findTextEndM = eventCommands.IndexOf("|") + 1;
-                    findTextEnd5 = eventCommands.LastIndexOf("|");
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
-                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.LastIndexOf(">");
+                    findTextEndM = command.IndexOf("|") + 1;
+                    findTextEnd5 = command.LastIndexOf("|");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
+                    findTextEnd3 = command.LastIndexOf("<") + 1;
+                    findTextEnd4 = command.LastIndexOf(">");
 
-                    itemFile.Append("customNPCs.c", "tint_Screen(\"" + eventCommands.Substring(findTextEndM, findTextEnd5 - findTextEndM)
-                    + "\"," + eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
-                    eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(tint_Screen);\r\n");
+                    itemFile.Append("customNPCs.c", "tint_Screen(\"" + command.Substring(findTextEndM, findTextEnd5 - findTextEndM)
+                    + "\"," + command.Substring(findTextEnd3, findTextEnd4 - findTextEnd3) + "," +
+                    command.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "); wait_for(tint_Screen);\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Game Over") == true)
+                if (command.StartsWith("--Game Over") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "game_is_Over(); wait_for(game_is_Over);\r\n");
@@ -371,37 +371,37 @@ namespace DalviNia
 
                 }
 
-                if (eventCommands.StartsWith("--Add Exp") == true)
+                if (command.StartsWith("--Add Exp") == true)
                 {
 
 
                     // "+ 2" skips the last colon and the space after it. The remainder of the line
                     // is the amount, for example "...: 50" gives "p1.cur_EXP +=50;".
-                    findTextEnd = eventCommands.LastIndexOf(":") + 2;
+                    findTextEnd = command.LastIndexOf(":") + 2;
 
-                    if (eventCommands.Contains("Player 1") == true)
-                        itemFile.Append("customNPCs.c", "p1.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
-                    if (eventCommands.Contains("Player 2") == true)
-                        itemFile.Append("customNPCs.c", "p2.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
-                    if (eventCommands.Contains("Player 3") == true)
-                        itemFile.Append("customNPCs.c", "p3.cur_EXP +=" + eventCommands.Substring(findTextEnd, eventCommands.Length - findTextEnd) + ";\r\n");
+                    if (command.Contains("Player 1") == true)
+                        itemFile.Append("customNPCs.c", "p1.cur_EXP +=" + command.Substring(findTextEnd, command.Length - findTextEnd) + ";\r\n");
+                    if (command.Contains("Player 2") == true)
+                        itemFile.Append("customNPCs.c", "p2.cur_EXP +=" + command.Substring(findTextEnd, command.Length - findTextEnd) + ";\r\n");
+                    if (command.Contains("Player 3") == true)
+                        itemFile.Append("customNPCs.c", "p3.cur_EXP +=" + command.Substring(findTextEnd, command.Length - findTextEnd) + ";\r\n");
 
                 }
 
                 // Looks the item up by the name in the first <...>. The count after the last colon
                 // is used as written.
-                if (eventCommands.StartsWith("--Add Item") == true)
+                if (command.StartsWith("--Add Item") == true)
                 {
                     helpString = "";
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
-                    findTextEnd3 = eventCommands.LastIndexOf(":") + 1;
+                    findTextEnd3 = command.LastIndexOf(":") + 1;
 
 
                     foreach (Item it in itemList)
                     {
-                        if (it.name == eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd))
+                        if (it.name == command.Substring(findTextEnd, findTextEnd2 - findTextEnd))
                         {
                             // Item ids are padded to three digits: 7 gives item_007 and 12 gives
                             // item_012. If no item matches, helpString stays empty and the
@@ -416,21 +416,21 @@ namespace DalviNia
                     }
 
                     itemFile.Append("customNPCs.c", "add_Item(" + helpString + "," +
-                    eventCommands.Substring(findTextEnd3, eventCommands.Length - findTextEnd3) + "); wait_for(add_Item);\r\n");
+                    command.Substring(findTextEnd3, command.Length - findTextEnd3) + "); wait_for(add_Item);\r\n");
                 }
 
-                if (eventCommands.StartsWith("--Add Equip") == true)
+                if (command.StartsWith("--Add Equip") == true)
                 {
                     helpString = "";
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
-                    findTextEnd3 = eventCommands.LastIndexOf(":") + 1;
+                    findTextEnd3 = command.LastIndexOf(":") + 1;
 
 
                     foreach (Equip eq in equipList)
                     {
-                        if (eq.name == eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd))
+                        if (eq.name == command.Substring(findTextEnd, findTextEnd2 - findTextEnd))
                         {
                             // Equip ids are padded the same way: 3 gives equip_003.
                             if (eq.id < 10)
@@ -443,29 +443,29 @@ namespace DalviNia
                     }
 
                     itemFile.Append("customNPCs.c", "add_Equip(" + helpString + "," +
-                    eventCommands.Substring(findTextEnd3, eventCommands.Length - findTextEnd3) + "); wait_for(add_Equip);\r\n");
+                    command.Substring(findTextEnd3, command.Length - findTextEnd3) + "); wait_for(add_Equip);\r\n");
                 }
 
-                if (eventCommands.StartsWith("--Change Gold") == true)
+                if (command.StartsWith("--Change Gold") == true)
                 {
 
 
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
                     // The bracketed value is added to gold, so a negative value lowers it.
-                    itemFile.Append("customNPCs.c", "gold +=" + eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "; \r\n");
+                    itemFile.Append("customNPCs.c", "gold +=" + command.Substring(findTextEnd, findTextEnd2 - findTextEnd) + "; \r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Change Party") == true)
+                if (command.StartsWith("--Change Party") == true)
                 {
-                    if (eventCommands.Contains("Player 2") == true)
+                    if (command.Contains("Player 2") == true)
                         helpString = "p2";
-                    if (eventCommands.Contains("Player 3") == true)
+                    if (command.Contains("Player 3") == true)
                         helpString = "p3";
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                         helpString2 = "TRUE";
                     else
                         helpString2 = "FALSE";
@@ -475,68 +475,68 @@ namespace DalviNia
 
                 // Later matches overwrite earlier ones, so the order of these tests decides which
                 // player and which effect win when several words appear.
-                if (eventCommands.StartsWith("--Change Effect") == true)
+                if (command.StartsWith("--Change Effect") == true)
                 {
-                    if (eventCommands.Contains("Player 1") == true)
+                    if (command.Contains("Player 1") == true)
                         helpString = "p1";
-                    if (eventCommands.Contains("Player 2") == true)
+                    if (command.Contains("Player 2") == true)
                         helpString = "p2";
-                    if (eventCommands.Contains("Player 3") == true)
+                    if (command.Contains("Player 3") == true)
                         helpString = "p3";
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                         helpString2 = "TRUE";
                     else
                         helpString2 = "FALSE";
 
 
-                    if (eventCommands.Contains("Poison") == true)
+                    if (command.Contains("Poison") == true)
                         helpString3 = "poison";
                     // Sleep maps to the field name snorch, as written.
-                    if (eventCommands.Contains("Sleep") == true)
+                    if (command.Contains("Sleep") == true)
                         helpString3 = "snorch";
-                    if (eventCommands.Contains("Silence") == true)
+                    if (command.Contains("Silence") == true)
                         helpString3 = "silent";
-                    if (eventCommands.Contains("Blind") == true)
+                    if (command.Contains("Blind") == true)
                         helpString3 = "blind";
-                    if (eventCommands.Contains("Weak") == true)
+                    if (command.Contains("Weak") == true)
                         helpString3 = "weak";
                     // "No Change" skips the whole command through continue, so nothing is written
                     // for it even after the other fields were parsed.
-                    if (eventCommands.Contains("No Change") == true)
+                    if (command.Contains("No Change") == true)
                         continue;
 
                     itemFile.Append("customNPCs.c", helpString + "." + helpString3 + " = " + helpString2 + "; \r\n");
                 }
 
-                if (eventCommands.StartsWith("--Stop Music--") == true)
+                if (command.StartsWith("--Stop Music--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "stop_Music(); \r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Stop Sound--") == true)
+                if (command.StartsWith("--Stop Sound--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "snd_stop(status_Sound); \r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Play Sound--") == true)
+                if (command.StartsWith("--Play Sound--") == true)
                 {
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
-                    findTextEnd3 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.Length;
-                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
-                    helpString2 = eventCommands.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
+                    findTextEnd3 = command.LastIndexOf("<") + 1;
+                    findTextEnd4 = command.Length;
+                    helpString = command.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = command.Substring(findTextEnd3, (findTextEnd4) - findTextEnd3 - 1);
                     itemFile.Append("customNPCs.c", "play_Sound(\"" + helpString + "\"," + helpString2 + ");\r\n");
 
 
                 }
 
-                if (eventCommands.StartsWith("--Bool Management--") == true)
+                if (command.StartsWith("--Bool Management--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "stop_Music(); \r\n");
@@ -544,22 +544,22 @@ namespace DalviNia
                 }
 
                 //If-Statement
-                if (eventCommands.StartsWith("If") == true)
+                if (command.StartsWith("If") == true)
                 {
                     // The first <...> is the variable name.
-                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+                    helpString = command.Substring(command.IndexOf("<") + 1, command.IndexOf(">") - command.IndexOf("<") - 1);
 
                     // Because of operator precedence this reads Contains("True") ||
                     // (Contains("False") == true). The comparison value extracted next is then
                     // replaced by TRUE or FALSE.
-                    if (eventCommands.Contains("True") || eventCommands.Contains("False") == true)
+                    if (command.Contains("True") || command.Contains("False") == true)
                     {
-                        helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.Length - eventCommands.LastIndexOf(">"));
+                        helpString2 = command.Substring(command.LastIndexOf("<") + 1, command.Length - command.LastIndexOf(">"));
 
-                        if (eventCommands.Contains("True") == true)
+                        if (command.Contains("True") == true)
                             helpString2 = "TRUE";
 
-                        if (eventCommands.Contains("False") == true)
+                        if (command.Contains("False") == true)
                             helpString2 = "FALSE";
 
                         itemFile.Append("customNPCs.c", "if(" + helpString + " == " + helpString2 + "){\r\n");
@@ -572,14 +572,14 @@ namespace DalviNia
 
                         // Numeric form: the last <...> is the value on the right, and the operator
                         // word chooses ==, < or >.
-                        helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+                        helpString2 = command.Substring(command.LastIndexOf("<") + 1, command.LastIndexOf(">") - command.LastIndexOf("<") - 1);
 
 
-                        if (eventCommands.Contains("equal") == true)
+                        if (command.Contains("equal") == true)
                             helpString3 = " == ";
-                        if (eventCommands.Contains("smaller") == true)
+                        if (command.Contains("smaller") == true)
                             helpString3 = " < ";
-                        if (eventCommands.Contains("bigger") == true)
+                        if (command.Contains("bigger") == true)
                             helpString3 = " > ";
 
                         itemFile.Append("customNPCs.c", "if(" + helpString + helpString3 + helpString2 + "){\r\n");
@@ -589,44 +589,44 @@ namespace DalviNia
                 }
                 // Closes the block opened by the matching If command; the pairing depends on the
                 // order of the list.
-                if (eventCommands.StartsWith("--END OF IF STATEMENT--") == true)
+                if (command.StartsWith("--END OF IF STATEMENT--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "}\r\n\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Change Var--") == true)
+                if (command.StartsWith("--Change Var--") == true)
                 {
 
-                    if (eventCommands.Contains("Plus") == true)
+                    if (command.Contains("Plus") == true)
                         helpString3 = " + ";
-                    if (eventCommands.Contains("Minus") == true)
+                    if (command.Contains("Minus") == true)
                         helpString3 = " - ";
-                    if (eventCommands.Contains("Product") == true)
+                    if (command.Contains("Product") == true)
                         helpString3 = " * ";
-                    if (eventCommands.Contains("Divided") == true)
+                    if (command.Contains("Divided") == true)
                         helpString3 = " / ";
 
                     // Variable = variable <op> value, for example hp Minus 5 gives "hp = hp - 5;".
-                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+                    helpString = command.Substring(command.IndexOf("<") + 1, command.IndexOf(">") - command.IndexOf("<") - 1);
 
-                    helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+                    helpString2 = command.Substring(command.LastIndexOf("<") + 1, command.LastIndexOf(">") - command.LastIndexOf("<") - 1);
                     itemFile.Append("customNPCs.c", helpString + " = " + helpString + helpString3 + helpString2 + ";\r\n\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Change Bool--") == true)
+                if (command.StartsWith("--Change Bool--") == true)
                 {
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                         helpString2 = "TRUE";
-                    if (eventCommands.Contains("False") == true)
+                    if (command.Contains("False") == true)
                         helpString2 = "FALSE";
 
 
 
-                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+                    helpString = command.Substring(command.IndexOf("<") + 1, command.IndexOf(">") - command.IndexOf("<") - 1);
 
                     itemFile.Append("customNPCs.c", helpString + " = " + helpString2 + ";\r\n\r\n");
 
@@ -634,35 +634,35 @@ namespace DalviNia
                 }
 
                 //wHILE-STATEMENT
-                if (eventCommands.StartsWith("While") == true)
+                if (command.StartsWith("While") == true)
                 {
-                    helpString = eventCommands.Substring(eventCommands.IndexOf("<") + 1, eventCommands.IndexOf(">") - eventCommands.IndexOf("<") - 1);
+                    helpString = command.Substring(command.IndexOf("<") + 1, command.IndexOf(">") - command.IndexOf("<") - 1);
 
-                    helpString2 = eventCommands.Substring(eventCommands.LastIndexOf("<") + 1, eventCommands.LastIndexOf(">") - eventCommands.LastIndexOf("<") - 1);
+                    helpString2 = command.Substring(command.LastIndexOf("<") + 1, command.LastIndexOf(">") - command.LastIndexOf("<") - 1);
 
-                    if (eventCommands.Contains("True") == true)
+                    if (command.Contains("True") == true)
                     {
                         helpString3 = "== TRUE";
                         itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + "){ \r\n\r\n");
                     }
 
-                    if (eventCommands.Contains("False") == true)
+                    if (command.Contains("False") == true)
                     {
                         helpString3 = "== FALSE";
                         itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + "){ \r\n\r\n");
                     }
 
-                    if (eventCommands.Contains("equal") == true)
+                    if (command.Contains("equal") == true)
                     {
                         helpString3 = " == ";
                         itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
                     }
-                    if (eventCommands.Contains("smaller") == true)
+                    if (command.Contains("smaller") == true)
                     {
                         helpString3 = " < ";
                         itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
                     }
-                    if (eventCommands.Contains("bigger") == true)
+                    if (command.Contains("bigger") == true)
                     {
                         helpString3 = " > ";
                         itemFile.Append("customNPCs.c", "while(" + helpString + helpString3 + helpString2 + "){ \r\n\r\n");
@@ -672,14 +672,14 @@ namespace DalviNia
                 }
                 // Closes one While block. Break writes a plain break inside the innermost
                 // generated loop.
-                if (eventCommands.StartsWith("--END OF WHILE") == true)
+                if (command.StartsWith("--END OF WHILE") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "}\r\n\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Break Do While--") == true)
+                if (command.StartsWith("--Break Do While--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "break;\r\n\r\n");
@@ -688,23 +688,23 @@ namespace DalviNia
 
 
 
-                if (eventCommands.StartsWith("--Fade In Music--") == true)
+                if (command.StartsWith("--Fade In Music--") == true)
                 {
 
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
-                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString = command.Substring(findTextEnd, findTextEnd2 - findTextEnd);
                     itemFile.Append("customNPCs.c", "fade_In(\"" + helpString + "\");" + "\r\n");
                 }
 
-                if (eventCommands.StartsWith("--Fade Out Music--") == true)
+                if (command.StartsWith("--Fade Out Music--") == true)
                 {
 
-                    findTextEnd = eventCommands.IndexOf("<") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(">");
+                    findTextEnd = command.IndexOf("<") + 1;
+                    findTextEnd2 = command.IndexOf(">");
 
-                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString = command.Substring(findTextEnd, findTextEnd2 - findTextEnd);
                     // The fade-out argument is written without quotes, while fade-in quotes its
                     // argument.
                     itemFile.Append("customNPCs.c", "fade_Out(" + helpString + ");" + "\r\n");
@@ -712,77 +712,77 @@ namespace DalviNia
 
                 // The text between the '|' marks is the quoted face image. The first and last
                 // <...> follow it, and TRUE switches the face on.
-                if (eventCommands.StartsWith("--Dialog Face--") == true)
+                if (command.StartsWith("--Dialog Face--") == true)
                 {
 
 
-                    findTextEnd = eventCommands.IndexOf("|") + 1;
-                    findTextEnd3 = eventCommands.LastIndexOf("|");
-                    findTextEnd2 = eventCommands.IndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.IndexOf(">");
-                    findTextEnd5 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd6 = eventCommands.LastIndexOf(">");
+                    findTextEnd = command.IndexOf("|") + 1;
+                    findTextEnd3 = command.LastIndexOf("|");
+                    findTextEnd2 = command.IndexOf("<") + 1;
+                    findTextEnd4 = command.IndexOf(">");
+                    findTextEnd5 = command.LastIndexOf("<") + 1;
+                    findTextEnd6 = command.LastIndexOf(">");
 
-                    helpString4 = eventCommands.Substring(findTextEnd, findTextEnd3 - findTextEnd);
-                    helpString5 = eventCommands.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
-                    helpString6 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+                    helpString4 = command.Substring(findTextEnd, findTextEnd3 - findTextEnd);
+                    helpString5 = command.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
+                    helpString6 = command.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
 
                     itemFile.Append("customNPCs.c", "dialogue_Face(\"" + helpString4 + "\"," + helpString5 + "," + helpString6 + "," + "TRUE);" + "\r\n");
                 }
 
-                if (eventCommands.StartsWith("--Change Camera--") == true)
+                if (command.StartsWith("--Change Camera--") == true)
                 {
                     //Change Cam
-                    findTextEnd = eventCommands.IndexOf("(") + 1;
-                    findTextEnd2 = eventCommands.IndexOf(")");
-                    findTextEnd3 = eventCommands.LastIndexOf("(") + 1;
-                    findTextEnd4 = eventCommands.LastIndexOf(")");
+                    findTextEnd = command.IndexOf("(") + 1;
+                    findTextEnd2 = command.IndexOf(")");
+                    findTextEnd3 = command.LastIndexOf("(") + 1;
+                    findTextEnd4 = command.LastIndexOf(")");
 
-                    findTextEnd5 = eventCommands.IndexOf("[") + 1;
-                    findTextEnd6 = eventCommands.IndexOf("]");
-                    findTextEnd7 = eventCommands.LastIndexOf("[") + 1;
-                    findTextEnd8 = eventCommands.LastIndexOf("]");
+                    findTextEnd5 = command.IndexOf("[") + 1;
+                    findTextEnd6 = command.IndexOf("]");
+                    findTextEnd7 = command.LastIndexOf("[") + 1;
+                    findTextEnd8 = command.LastIndexOf("]");
 
-                    findTextEnd9 = eventCommands.IndexOf("{") + 1;
-                    findTextEnd10 = eventCommands.IndexOf("}");
-                    findTextEnd11 = eventCommands.LastIndexOf("{") + 1;
-                    findTextEndM = eventCommands.LastIndexOf("}");
+                    findTextEnd9 = command.IndexOf("{") + 1;
+                    findTextEnd10 = command.IndexOf("}");
+                    findTextEnd11 = command.LastIndexOf("{") + 1;
+                    findTextEndM = command.LastIndexOf("}");
 
-                    helpString = eventCommands.Substring(findTextEnd, findTextEnd2 - findTextEnd);
-                    helpString2 = eventCommands.Substring(findTextEnd3, findTextEnd4 - findTextEnd3);
+                    helpString = command.Substring(findTextEnd, findTextEnd2 - findTextEnd);
+                    helpString2 = command.Substring(findTextEnd3, findTextEnd4 - findTextEnd3);
 
-                    helpString3 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
-                    helpString4 = eventCommands.Substring(findTextEnd7, findTextEnd8 - findTextEnd7);
+                    helpString3 = command.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+                    helpString4 = command.Substring(findTextEnd7, findTextEnd8 - findTextEnd7);
 
-                    helpString5 = eventCommands.Substring(findTextEnd9, findTextEnd10 - findTextEnd9);
-                    helpString6 = eventCommands.Substring(findTextEnd11, findTextEndM - findTextEnd11);
+                    helpString5 = command.Substring(findTextEnd9, findTextEnd10 - findTextEnd9);
+                    helpString6 = command.Substring(findTextEnd11, findTextEndM - findTextEnd11);
 
                     itemFile.Append("customNPCs.c", "change_Cam(" + helpString + "," + helpString2 + "," + helpString3 + "," + helpString4 + "," + helpString5 + "," + helpString6 + ");" + "\r\n");
 
                 }
 
-                if (eventCommands.StartsWith("--Learn Skill--") == true)
+                if (command.StartsWith("--Learn Skill--") == true)
                 {
                     string skillID = "";
 
-                    findTextEnd = eventCommands.IndexOf("|") + 1;
-                    findTextEnd3 = eventCommands.LastIndexOf("|");
-                    findTextEnd2 = eventCommands.IndexOf("<") + 1;
-                    findTextEnd4 = eventCommands.IndexOf(">");
-                    findTextEnd5 = eventCommands.LastIndexOf("<") + 1;
-                    findTextEnd6 = eventCommands.LastIndexOf(">");
+                    findTextEnd = command.IndexOf("|") + 1;
+                    findTextEnd3 = command.LastIndexOf("|");
+                    findTextEnd2 = command.IndexOf("<") + 1;
+                    findTextEnd4 = command.IndexOf(">");
+                    findTextEnd5 = command.LastIndexOf("<") + 1;
+                    findTextEnd6 = command.LastIndexOf(">");
 
                     // Player names map to p1 to p3; any other text is passed through unchanged.
-                    helpString4 = eventCommands.Substring(findTextEnd, findTextEnd3 - findTextEnd);
+                    helpString4 = command.Substring(findTextEnd, findTextEnd3 - findTextEnd);
                     if (helpString4 == "Player 1") helpString4 = "p1";
                     if (helpString4 == "Player 2") helpString4 = "p2";
                     if (helpString4 == "Player 3") helpString4 = "p3";
-                    helpString5 = eventCommands.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
+                    helpString5 = command.Substring(findTextEnd2, findTextEnd4 - findTextEnd2);
                     // The level is given 1-based and written 0-based, so 1 becomes 0. int.Parse
                     // throws on text that is not a number, which ends the write part-way through
                     // the event.
                     int spellLevel = int.Parse(helpString5) - 1;
-                    helpString6 = eventCommands.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
+                    helpString6 = command.Substring(findTextEnd5, findTextEnd6 - findTextEnd5);
 
                     // If no skill matches, skillID stays empty in the call.
                     foreach (Skills sk in skillList)
@@ -802,14 +802,14 @@ namespace DalviNia
                 }
 
 
-                if (eventCommands.StartsWith("--Dialog Face Off--") == true)
+                if (command.StartsWith("--Dialog Face Off--") == true)
                 {
 
                     // Turning the face off passes a placeholder image with zero values and FALSE.
                     itemFile.Append("customNPCs.c", "dialogue_Face(\"dummyFace.png\",0,0,FALSE);" + "\r\n");
                 }
 
-                if (eventCommands.StartsWith("--Enter Hero Name--") == true)
+                if (command.StartsWith("--Enter Hero Name--") == true)
                 {
 
                     itemFile.Append("customNPCs.c", "enterHeroName(); wait_for(enterHeroName);" + "\r\n");
