@@ -1834,7 +1834,6 @@ namespace DalviNia
             string[] itemTypeSettings = { "", "ITEMTYPE_WEAPON", "ITEMTYPE_ARMOR" };
             string[] itemMpSettings = { "", "0", "0" };
             string[] itemHpSettings = { "", "0", "0" };
-            string writenContent = "//Itemlist";
             string[] editContent;
 
             //Specials
@@ -1944,14 +1943,14 @@ namespace DalviNia
 
 
             editContent = File.ReadAllLines("resources/ItemC/Items.c");//string
-            itemFile.textWriter1p("Items.c", "//Itemlist", "SCENE* Save_Items()" + "\r\n{ //Itemsave");
+            itemFile.insertAfterLine("Items.c", "//Itemlist", "SCENE* Save_Items()" + "\r\n{ //Itemsave");
             itemFile.writeItems(itemNameSettings[itemcount] + "" + itemNumber, item_Name_Box.Text);
             itemFile.writeItems("" + itemTypeSettings[itemcount] + "", "" + itemType + "");
             itemFile.writeItems("ITEMMP" + "" + itemNumber, item_mp_Effect.Value.ToString());
             itemFile.writeItems("ITEMHP" + "" + itemNumber, item_hp_Effect.Value.ToString());
 
-            itemFile.textWriter2p("Items.c", "", "\"" + item_Information_Box.Text + "\";" + itemUsage + "\r\n\r\n//mardtest");
-            itemFile.textWriter2p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + weaponBonus + ";" + item_Information_Box.Text + ";" + itemUsage + "\r\n\"");
+            itemFile.replaceFirst("Items.c", "", "\"" + item_Information_Box.Text + "\";" + itemUsage + "\r\n\r\n//mardtest");
+            itemFile.replaceFirst("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + weaponBonus + ";" + item_Information_Box.Text + ";" + itemUsage + "\r\n\"");
 
             //Dynamic Item Management
             if (item_Party.Checked)
@@ -1959,7 +1958,7 @@ namespace DalviNia
                 editContent = File.ReadAllLines("resources/ItemC/Items.c");
                 // Both branches write the same item line. The only differences are the space after
                 // "\r\n" and the extra TARGET entry in the non-party branch.
-                itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");//1
+                itemFile.insertAfterLine("Items.c", "//Itemlist", "//Itemlist" + " \r\n " + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");//1
                 itemFile.writeItems("ITEM_MALUS" + itemNumber, "Target");
                 itemFile.writeItems("ITEM_BASE" + itemNumber, item_Name_Box.Text);
             }
@@ -1968,7 +1967,7 @@ namespace DalviNia
 
                 itemFile.writeItems("TARGET", "1");
 
-                itemFile.textWriter1p("Items.c", "//Itemlist", "//Itemlist" + " \r\n" + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");
+                itemFile.insertAfterLine("Items.c", "//Itemlist", "//Itemlist" + " \r\n" + "\"" + item_Name_Box.Text + ";" + itemType + ";" + itemMp + ";" + itemHp + ";" + itemUsage + ";" + item_Information_Box.Text + "\r\n\";" + "BF");
                 itemFile.writeItems("ITEM_MALUS" + itemNumber, "Target");
                 itemFile.writeItems("ITEM_BASE" + itemNumber, item_Name_Box.Text);
 

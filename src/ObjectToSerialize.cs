@@ -12,17 +12,17 @@ namespace DalviNia
 	[Serializable]
 	public class ObjectToSerialize : ISerializable
 	{
-		private List<Form1> vars;
+		private List<Form1> saveDatas;
 
 		public List<Form1> SaveDatas
 		{
 			get
 			{
-				return vars;
+				return saveDatas;
 			}
 			set
 			{
-				vars = value;
+				saveDatas = value;
 			}
 		}
 
@@ -31,17 +31,17 @@ namespace DalviNia
 		}
 
 		/// <summary>
-		/// Called by the formatter when a save is read back; vars stays null only if null was
+		/// Called by the formatter when a save is read back; saveDatas stays null only if null was
 		/// written.
 		/// </summary>
 		public ObjectToSerialize(SerializationInfo info, StreamingContext ctxt)
 		{
-			vars = (List<Form1>)info.GetValue("SaveDatas", typeof(List<Form1>));
+			saveDatas = (List<Form1>)info.GetValue("SaveDatas", typeof(List<Form1>));
 		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext ctxt)
 		{
-			info.AddValue("SaveDatas", vars);
+			info.AddValue("SaveDatas", saveDatas);
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace DalviNia
         /// <summary>
         /// Puts text on a new line after the first line that holds search.
         /// </summary>
-        public void textWriter1p(string file, string search, string text)
+        public void insertAfterLine(string file, string search, string text)
         {
             List<string> lines = new List<string>(File.ReadAllLines(file));
             int index = lines.FindIndex(l => l.Contains(search));
@@ -55,7 +55,7 @@ namespace DalviNia
         /// <summary>
         /// Replaces the first occurrence of search by text; an empty search puts text at the start.
         /// </summary>
-        public void textWriter2p(string file, string search, string text)
+        public void replaceFirst(string file, string search, string text)
         {
             string content = File.ReadAllText(file);
             int index = content.IndexOf(search, StringComparison.Ordinal);
