@@ -61,7 +61,7 @@ namespace DalviNia
                 // Each entry starts with two blank lines and uses fullID as its identifier. fullID
                 // is only assigned when a skill is selected in the list, so export depends on that
                 // step having run.
-                string writeBytes = "\r\n\r\nskills* " + skillList[a].fullID + " ={" +
+                string entry = "\r\n\r\nskills* " + skillList[a].fullID + " ={" +
                   "\r\nname = \"" + skillList[a].name + "\";" +
                   "\r\ninfo = \"" + skillList[a].information + "\";" +
                   "\r\nhp_Effect = " + skillList[a].hp_Effect + ";" +
@@ -90,7 +90,7 @@ namespace DalviNia
                   "\r\n}\r\n";
                 // Each call adds one entry to the end of the file. This depends on the delete
                 // above having emptied it first.
-                itemFile.Append("customSkills.c", writeBytes);
+                itemFile.Append("customSkills.c", entry);
             }
         }
 
@@ -480,7 +480,7 @@ namespace DalviNia
                 if (equipList[a].sthType) convert[6] = "TRUE"; else convert[6] = "FALSE";
                 // The decimal values are turned into text with the current culture, so the number
                 // format in the file follows the machine's regional settings.
-                string writeBytes = "\r\n\r\nequip* " + equipList[a].fullID + " ={" +
+                string entry = "\r\n\r\nequip* " + equipList[a].fullID + " ={" +
                   "\r\nname = \"" + equipList[a].name + "\";" +
                   "\r\ninfo = \"" + equipList[a].information + "\";" +
                   "\r\nprice = " + equipList[a].price + ";" +
@@ -503,7 +503,7 @@ namespace DalviNia
                   "\r\nshoesType = " + convert[5] + ";" +
                   "\r\nsthType = " + convert[6] + ";" +
                   "\r\n\r\n}\r\n";
-                itemFile.Append("customEquip.c", writeBytes);
+                itemFile.Append("customEquip.c", entry);
             }
         }
 
@@ -714,11 +714,11 @@ namespace DalviNia
                 event_Info.Text = eventList[event_ListBox.SelectedIndex].information;
                 event_ID.Text = eventList[event_ListBox.SelectedIndex].fullID;
 
-                event_ListBox.MouseDoubleClick -= event_ListBoxMouseClick;
-                event_ListBox.MouseDoubleClick += event_ListBoxMouseClick;
+                event_ListBox.MouseDoubleClick -= event_ListBoxMouseDoubleClick;
+                event_ListBox.MouseDoubleClick += event_ListBoxMouseDoubleClick;
             }
         }
-        private void event_ListBoxMouseClick(object sender, MouseEventArgs e)
+        private void event_ListBoxMouseDoubleClick(object sender, MouseEventArgs e)
         {
             // IndexFromPoint returns NoMatches when the click falls below the last item, so clicks
             // on empty space are ignored.

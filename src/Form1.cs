@@ -1019,12 +1019,12 @@ namespace DalviNia
         private void savePathOfWEDExe()
         {
 
-            string configContent1 = File.ReadAllText("Acknex Configfile.txt");
-            string[] indexContent = configContent1.Split(',');
+            string configContent = File.ReadAllText("Acknex Configfile.txt");
+            string[] configFields = configContent.Split(',');
             // Replacing index 1 requires the config file to contain at least one comma. Every
             // other field is written back as it was.
-            indexContent[1] = wed;
-            var newContent = string.Join(",", indexContent);
+            configFields[1] = wed;
+            var newContent = string.Join(",", configFields);
             blogObject.path2 = wed;
 
             File.WriteAllText("Acknex Configfile.txt", newContent);
@@ -1119,13 +1119,13 @@ namespace DalviNia
         private void savePathOfMEDExeNow()
         {
 
-            string configContent1 = File.ReadAllText("Acknex Configfile.txt");
-            string[] indexContent = configContent1.Split(',');
+            string configContent = File.ReadAllText("Acknex Configfile.txt");
+            string[] configFields = configContent.Split(',');
             // Replacing index 2 requires at least two commas. Only the first three fields are
             // written back.
-            indexContent[2] = med;
+            configFields[2] = med;
             blogObject.path1 = med;
-            var newContent = indexContent[0] + "," + indexContent[1] + "," + indexContent[2];
+            var newContent = configFields[0] + "," + configFields[1] + "," + configFields[2];
 
             File.WriteAllText("Acknex Configfile.txt", newContent);
         }
